@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
-        public override bool isEnabledByDefault()
+        protected override bool isEnabledByDefault()
         {
             bool flag = false;
             bool result;

@@ -5,7 +5,7 @@
  */
 namespace Dynamics.AX.Application
 {
-    public sealed class SOLVETRASalesEnforceConcurrentDeletesFlight : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public sealed class SOLVETRASalesEnforceConcurrentDeletesFlight : Microsoft.Dynamics.Ax.Xpp.XppObjectBase, Microsoft.Dynamics.ApplicationPlatform.FeatureExposure.Implementation.IFeature
     {
         /// <summary>
         /// A protected constructor in a sealed class leaves the static constructor as the only

@@ -1,0 +1,21 @@
+// Members of SOLVETRAGlobal that its generated file uses but does not declare.
+namespace Dynamics.AX.Application
+{
+    using System.Collections.Generic;
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public sealed partial class SOLVETRAGlobal
+    {
+        /// <summary>A chain-of-command link for statusPending.</summary>
+        public delegate string bo();
+
+        private static int __k_SOLVETRAGlobalId;
+        private static string __k_SOLVETRAStatus_Pending;
+
+        /// <summary>Pre and post event handlers of statusPending.</summary>
+        public static event XppPrePostEventHandler nc;
+        public static event XppPrePostEventHandler nd;
+
+        private Dictionary<string, Stack<int>> ne;
+    }
+}

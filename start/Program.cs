@@ -1,0 +1,23 @@
+// The start: does the host's part for each job, one command a job, and prints what the job returns.
+using System;
+using System.Collections.Generic;
+using Dynamics.AX.Application;
+
+public static class Program
+{
+    private static readonly Dictionary<string, Func<string[], int>> commands = new Dictionary<string, Func<string[], int>>
+    {
+        ["status-pending"] = args => { Console.WriteLine(SOLVETRAGlobal.statusPending()); return 0; },
+        ["flights"] = args => { foreach (var line in Host.FlightStates()) Console.WriteLine(line); return 0; },
+    };
+
+    public static int Main(string[] args)
+    {
+        if (args.Length == 0 || !commands.TryGetValue(args[0], out var command))
+        {
+            Console.Error.WriteLine("usage: Start <command> [input]\ncommands: " + string.Join(", ", commands.Keys));
+            return 2;
+        }
+        return command(args[1..]);
+    }
+}

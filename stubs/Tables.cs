@@ -1,0 +1,122 @@
+// Stand-in for the base application's tables, enums, entities and forms that the project's code
+// uses. Each table is a plain buffer over the in-memory database of Common.cs; it carries only the
+// fields and finds the project's code calls (extension fields included, as the host merges them in).
+using System;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public enum NoYes { No = 0, Yes = 1 }
+    public enum SalesType { Journal = 0, Sales = 3, ReturnItem = 4, Subscription = 1, ItemReq = 6 }
+
+    public class SalesTable : Common
+    {
+        public string SalesId { get => Get<string>(); set => Set(value); }
+        public string CustAccount { get => Get<string>(); set => Set(value); }
+        public SalesType SalesType { get => Get<SalesType>(); set => Set(value); }
+        public string ProjId { get => Get<string>(); set => Set(value); }
+        public string SOLVETRAStatus { get => Get<string>(); set => Set(value); }
+        public static SalesTable find(string salesId, bool forUpdate = false) =>
+            Database.Find<SalesTable>(t => t.SalesId == salesId, forUpdate);
+        public static bool exist(string salesId) => find(salesId).RecId != 0;
+    }
+
+    public class SalesLine : Common
+    {
+        public string SalesId { get => Get<string>(); set => Set(value); }
+        public decimal LineNum { get => Get<decimal>(); set => Set(value); }
+        public string InventTransId { get => Get<string>(); set => Set(value); }
+        public string ItemId { get => Get<string>(); set => Set(value); }
+        public SalesType SalesType { get => Get<SalesType>(); set => Set(value); }
+        public string ProjId { get => Get<string>(); set => Set(value); }
+        public string CustomerLineNum { get => Get<string>(); set => Set(value); }
+        public string ExternalItemId { get => Get<string>(); set => Set(value); }
+    }
+
+    public class SalesParameters : Common
+    {
+        public NoYes SkipReferencedDataDuringChangeTracking { get => Get<NoYes>(); set => Set(value); }
+        public NoYes SalesOrderLineDataFieldValidation { get => Get<NoYes>(); set => Set(value); }
+
+        /// <summary>The company's one parameter record, created on first use as the host does.</summary>
+        public static SalesParameters find(bool forUpdate = false)
+        {
+            var parameters = Database.Find<SalesParameters>(p => true, forUpdate);
+            if (parameters.RecId == 0) { parameters.insert(); parameters.selectForUpdate(forUpdate); }
+            return parameters;
+        }
+    }
+
+    public class CustInvoiceJour : Common
+    {
+        public string SalesId { get => Get<string>(); set => Set(value); }
+        public string InvoiceId { get => Get<string>(); set => Set(value); }
+        public string SOLVETRAStatus { get => Get<string>(); set => Set(value); }
+        public static CustInvoiceJour findFromSalesId(string salesId, bool forUpdate = false) =>
+            Database.Find<CustInvoiceJour>(j => j.SalesId == salesId, forUpdate);
+    }
+
+    public class CustConfirmJour : Common
+    {
+        public string SalesId { get => Get<string>(); set => Set(value); }
+        public string ConfirmId { get => Get<string>(); set => Set(value); }
+        public string SOLVETRAStatus { get => Get<string>(); set => Set(value); }
+    }
+
+    public class WHSShipmentTable : Common
+    {
+        public string ShipmentId { get => Get<string>(); set => Set(value); }
+        public string SOLVETRAStatus { get => Get<string>(); set => Set(value); }
+    }
+
+    public class WHSASNItem : Common
+    {
+        public string LicensePlateId { get => Get<string>(); set => Set(value); }
+    }
+
+    public class WHSWorkLine : Common
+    {
+        public string WorkId { get => Get<string>(); set => Set(value); }
+        public decimal LineNum { get => Get<decimal>(); set => Set(value); }
+    }
+
+    public class WHSLoadLine : Common
+    {
+        public string LoadId { get => Get<string>(); set => Set(value); }
+        public string InventTransId { get => Get<string>(); set => Set(value); }
+        public static WHSLoadLine findbyRecId(long recId, bool forUpdate = false) =>
+            Database.Find<WHSLoadLine>(l => l.RecId == recId, forUpdate);
+        /// <summary>The sales line that the load line ships, by its lot id.</summary>
+        public SalesLine salesLine(bool forUpdate = false) =>
+            Database.Find<SalesLine>(l => l.InventTransId == InventTransId, forUpdate);
+    }
+
+    /// <summary>The host's outbound load packing structure line entity, with the project's extension fields.</summary>
+    public class WHSOutboundLoadPackingStructureLineEntity : Common
+    {
+        public long SOLVETRALoadLineRefRecId { get => Get<long>(); set => Set(value); }
+        public string CICSOLineNum { get => Get<string>(); set => Set(value); }
+        public string CICSOLineExternalItemID { get => Get<string>(); set => Set(value); }
+    }
+
+    public class WHSOutboundLoadPackingStructureLineV2Entity : Common
+    {
+        public long SOLVETRALoadLineRefRecId { get => Get<long>(); set => Set(value); }
+        public string CICSOLineNum { get => Get<string>(); set => Set(value); }
+        public string CICSOLineExternalItemID { get => Get<string>(); set => Set(value); }
+    }
+
+    public class ReturnOrderHeaderV2Entity : Common { }
+
+    /// <summary>The host's class that builds advance shipping notices for a shipment.</summary>
+    public class WHSShipmentASNCreator : XppObjectBase { }
+}
+
+namespace Dynamics.AX.Application.Forms
+{
+    /// <summary>The host's sales order form.</summary>
+    public class SalesTable : Microsoft.Dynamics.Ax.Xpp.XppObjectBase { }
+    /// <summary>The host's purchase order form.</summary>
+    public class PurchTable : Microsoft.Dynamics.Ax.Xpp.XppObjectBase { }
+}
