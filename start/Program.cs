@@ -9,6 +9,20 @@ public static class Program
     {
         ["status-pending"] = args => { Console.WriteLine(SOLVETRAGlobal.statusPending()); return 0; },
         ["flights"] = args => { foreach (var line in Host.FlightStates()) Console.WriteLine(line); return 0; },
+        ["shipping-dates-flight"] = args => { foreach (var line in Host.FlipShippingDatesFlight()) Console.WriteLine(line); return 0; },
+        ["skip-referenced-data"] = args =>
+        {
+            Host.Seed(args[0]);
+            Console.WriteLine(SOLVETRASalesParameters_Extension.solvetraSkipReferencedDataDuringChangeTracking());
+            return 0;
+        },
+        ["postload"] = args =>
+        {
+            Host.Seed(args[0]);
+            foreach (var line in Host.PostloadPackingStructureLines())
+                Console.WriteLine($"{line.TableName} CICSOLineNum={line.getFieldValue("CICSOLineNum")} CICSOLineExternalItemID={line.getFieldValue("CICSOLineExternalItemID")}");
+            return 0;
+        },
     };
 
     public static int Main(string[] args)

@@ -79,7 +79,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private static object ConvertTo(object value, Type type)
         {
             if (type.IsInstanceOfType(value)) return value;
-            if (type.IsEnum) return Enum.ToObject(type, Convert.ToInt64(value));
+            if (type.IsEnum) return value is string name ? Enum.Parse(type, name, true) : Enum.ToObject(type, Convert.ToInt64(value));
             if (value is Enum) return Convert.ChangeType(Convert.ToInt64(value), type);
             return Convert.ChangeType(value, type);
         }
