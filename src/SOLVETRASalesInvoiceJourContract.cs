@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
             set
             {
                 this.parmInvoiceId(
-                value);
+                value, false);
             }
         }
 
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
             set
             {
                 this.parmVoucher(
-                value);
+                value, false);
             }
         }
 
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
             set
             {
                 this.parmSOLVETRAStatus(
-                value);
+                value, false);
             }
         }
 
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
             set
             {
                 this.parmSOLVETRAGroceryStatus(
-                value);
+                value, false);
             }
         }
 
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
             set
             {
                 this.parmSOLVETRAOrderChange(
-                value);
+                value, false);
             }
         }
 

@@ -51,14 +51,60 @@ public static class Host
     {
         using var document = JsonDocument.Parse(File.ReadAllText(jsonFile));
         foreach (var table in document.RootElement.EnumerateObject())
+            foreach (var row in table.Value.EnumerateArray()) Record(table.Name, row).insert();
+    }
+
+    /// <summary>A new buffer of a table or data entity, with the field values of a JSON object.</summary>
+    private static Common Record(string table, JsonElement fields)
+    {
+        var record = (Common)Activator.CreateInstance(TableType(table));
+        foreach (var field in fields.EnumerateObject()) record.setFieldValue(field.Name, Value(field.Value));
+        return record;
+    }
+
+    private static Type TableType(string name) =>
+        typeof(SalesTable).Assembly.GetType("Dynamics.AX.Application." + name) ?? typeof(SOLVETRAGlobal).Assembly.GetType("Dynamics.AX.Application." + name)
+        ?? throw new ArgumentException("unknown table " + name);
+
+    /// <summary>Every row of a table read back, one line each.</summary>
+    public static IEnumerable<string> Rows(string table) =>
+        ((IEnumerable<Common>)typeof(Database).GetMethod(nameof(Database.Select)).MakeGenericMethod(TableType(table)).Invoke(null, null)).Select(r => r.ToString());
+
+    /// <summary>The EDI status update jobs, each with the table whose records it writes.</summary>
+    public static readonly Dictionary<string, (Func<List, string> job, string table)> EdiJobs = new Dictionary<string, (Func<List, string>, string)>
+    {
+        ["edi-sales-status"] = (SOLVETRASalesOrderEntity.EDIStatusUpdate, nameof(SalesTable)),
+        ["edi-purch-status"] = (SOLVETRAPurchOrderEntity.EDIStatusUpdate, nameof(PurchTable)),
+        ["edi-shipment-status"] = (CICWHSOutboundShipmentHeaderEntity.EDIStatusUpdate, nameof(WHSShipmentTable)),
+        ["edi-confirm-status"] = (SOLVETRASalesOrderConfirmEntity.EDIConfirmStatusUpdate, nameof(CustConfirmJour)),
+        ["edi-invoice-status"] = (SOLVETRASalesOrderInvoiceEntity.EDIConfirmStatusUpdate, nameof(CustInvoiceJour)),
+    };
+
+    /// <summary>A JSON file holding an array of objects, as the X++ list of JSON strings an EDI caller hands in.</summary>
+    public static List JsonList(string jsonFile)
+    {
+        var list = new List(Types.String);
+        using var document = JsonDocument.Parse(File.ReadAllText(jsonFile));
+        foreach (var item in document.RootElement.EnumerateArray()) list.addEnd(item.GetRawText());
+        return list;
+    }
+
+    /// <summary>
+    /// Runs the writes of a JSON array on data entity records as the host's data entity framework does,
+    /// each an object with "entity", "operation" (insert, update or delete) and "fields".
+    /// </summary>
+    public static void WriteEntities(string jsonFile)
+    {
+        using var document = JsonDocument.Parse(File.ReadAllText(jsonFile));
+        foreach (var write in document.RootElement.EnumerateArray())
         {
-            var type = typeof(SalesTable).Assembly.GetType("Dynamics.AX.Application." + table.Name)
-                ?? throw new ArgumentException("unknown table " + table.Name);
-            foreach (var row in table.Value.EnumerateArray())
+            var record = Record(write.GetProperty("entity").GetString(), write.GetProperty("fields"));
+            switch (write.GetProperty("operation").GetString())
             {
-                var record = (Common)Activator.CreateInstance(type);
-                foreach (var field in row.EnumerateObject()) record.setFieldValue(field.Name, Value(field.Value));
-                record.insert();
+                case "insert": record.insert(); break;
+                case "update": record.update(); break;
+                case "delete": record.delete(); break;
+                default: throw new ArgumentException("unknown operation in " + write);
             }
         }
     }

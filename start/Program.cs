@@ -23,7 +23,39 @@ public static class Program
                 Console.WriteLine($"{line.TableName} CICSOLineNum={line.getFieldValue("CICSOLineNum")} CICSOLineExternalItemID={line.getFieldValue("CICSOLineExternalItemID")}");
             return 0;
         },
+        ["execution-errors"] = args =>
+        {
+            Host.Seed(args[0]);
+            Console.WriteLine("sales order entity:\n" + SOLVETRASalesOrderEntity.SOLVETRAGetExecutionErrors(args[1]));
+            Console.WriteLine("purchase order entity:\n" + SOLVETRAPurchOrderEntity.SOLVETRAGetExecutionErrors(args[1]));
+            return 0;
+        },
+        ["invoice-status"] = args =>
+        {
+            Host.Seed(args[0]);
+            Console.WriteLine(SalesTable_Landavio_Extension.CICinvoiceStatus(SalesTable.find(args[1])));
+            return 0;
+        },
+        ["entity-write"] = args =>
+        {
+            Host.Seed(args[0]);
+            Host.WriteEntities(args[1]);
+            foreach (var table in args[2..]) foreach (var row in Host.Rows(table)) Console.WriteLine(row);
+            return 0;
+        },
     };
+
+    static Program()
+    {
+        foreach (var (name, (job, table)) in Host.EdiJobs)
+            commands[name] = args =>
+            {
+                Host.Seed(args[0]);
+                Console.WriteLine("updated: " + job(Host.JsonList(args[1])));
+                foreach (var row in Host.Rows(table)) Console.WriteLine(row);
+                return 0;
+            };
+    }
 
     public static int Main(string[] args)
     {

@@ -5,6 +5,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using Microsoft.Dynamics.AX.DataAccess.Kernel;
+
+namespace Microsoft.Dynamics.AX.DataAccess.Kernel
+{
+    /// <summary>A cursor the kernel hands to a buffer's constructor.</summary>
+    public interface ICursor { }
+}
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
@@ -53,16 +60,78 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static long Increment(ref long value) => System.Threading.Interlocked.Increment(ref value);
     }
 
+    /// <summary>Ids of tables and fields: each name gets a number the first time it is asked for.</summary>
+    public static class TableIds
+    {
+        private static readonly Dictionary<string, int> tables = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<(int, string), int> fields = new Dictionary<(int, string), int>();
+        private static readonly Dictionary<int, string> fieldNames = new Dictionary<int, string>();
+
+        public static int Table(string name) { lock (tables) { if (!tables.TryGetValue(name, out var id)) tables[name] = id = 10000 + tables.Count; return id; } }
+
+        public static int Field(int tableId, string name)
+        {
+            lock (fields)
+            {
+                var key = (tableId, name.ToLowerInvariant());
+                if (!fields.TryGetValue(key, out var id)) { fields[key] = id = 1 + fields.Count; fieldNames[id] = name; }
+                return id;
+            }
+        }
+
+        public static string FieldName(int fieldId) { lock (fields) return fieldNames.TryGetValue(fieldId, out var name) ? name : throw new XppException("Unknown field id " + fieldId); }
+    }
+
+
     /// <summary>A table buffer: field values by name, written to and read from the in-memory database.</summary>
     public class Common : XppObjectBase
     {
         private Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private Dictionary<string, object> original = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private readonly HashSet<string> fieldsSet = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private bool forUpdate;
 
-        public virtual string TableName => GetType().Name;
+        public Common() { }
+        public Common(int tableIdOrBuffer) { }
+        public Common(ICursor cursor) { }
 
-        internal void Load(Dictionary<string, object> row) =>
+        public virtual string TableName => GetType().Name;
+        /// <summary>The id of a base table's field, as its static __k_..._ID members hold it.</summary>
+        protected static int FieldIdOf(string table, string field) => TableIds.Field(TableIds.Table(table), field);
+        public virtual int __tablehandle() => TableIds.Table(TableName);
+        public virtual Common makeRecord() => (Common)Activator.CreateInstance(GetType());
+
+        internal void Load(Dictionary<string, object> row)
+        {
             values = new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
+            original = new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
+            fieldsSet.Clear();
+        }
+
+        /// <summary>A field by id, as the generated table classes read it.</summary>
+        protected object Field(int fieldId) => getFieldValue(TableIds.FieldName(fieldId));
+        protected void FieldSet(object value, int fieldId) => setFieldValue(TableIds.FieldName(fieldId), value);
+        public object getFieldValueById(int fieldId) => Field(fieldId);
+        public void setFieldValueById(int fieldId, object value) => FieldSet(value, fieldId);
+
+        /// <summary>Whether the field was given a value since the buffer was read or created.</summary>
+        public bool isFieldSet(int fieldId) => fieldsSet.Contains(TableIds.FieldName(fieldId));
+        public bool isFieldSet(string name) => fieldsSet.Contains(name);
+        public void trackFieldExternallySet(bool track) { }
+        internal bool anyFieldSet() => fieldsSet.Count > 0;
+
+        /// <summary>The record as it was read from the database.</summary>
+        public Common orig() { var o = makeRecord(); o.Load(original); return o; }
+        public Common data() { var copy = makeRecord(); copy.Load(values); return copy; }
+        public Common data(Common other) { values = new Dictionary<string, object>(other.values, StringComparer.OrdinalIgnoreCase); return this; }
+
+        public object GetDebuggerDisplay(string name) => getFieldValue(name);
+        public void SetNullableFieldValue(string name, object value) => setFieldValue(name, value);
+        public void fromViewDataSource(int dataSourceId, Common buffer) { }
+
+        /// <summary>Hands a data entity record to its persister: the host's data entity framework.</summary>
+        public void persistEntity(global::Dynamics.AX.Application.DataEntityRuntimeContext context) => context.persister.persist(context);
+        protected virtual string getDataEntityWritableDataSourceIds() => string.Empty;
 
         public long RecId { get => Get<long>(); set => Set(value); }
         public string DataAreaId { get => Get<string>(); set => Set(value); }
@@ -71,7 +140,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         protected T Get<T>([CallerMemberName] string field = null) =>
             values.TryGetValue(field, out var v) && v != null ? (T)ConvertTo(v, typeof(T)) : (T)EmptyValue(typeof(T));
 
-        protected void Set<T>(T value, [CallerMemberName] string field = null) => values[field] = value;
+        protected void Set<T>(T value, [CallerMemberName] string field = null) { values[field] = value; fieldsSet.Add(field); }
 
         private static object EmptyValue(Type type) =>
             type == typeof(string) ? string.Empty : type.IsValueType ? Activator.CreateInstance(type) : null;
@@ -79,46 +148,52 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private static object ConvertTo(object value, Type type)
         {
             if (type.IsInstanceOfType(value)) return value;
+            if (type == typeof(Microsoft.Dynamics.Ax.Xpp.AxShared.Date)) return Microsoft.Dynamics.Ax.Xpp.AxShared.Date.Parse(value);
             if (type.IsEnum) return value is string name ? Enum.Parse(type, name, true) : Enum.ToObject(type, Convert.ToInt64(value));
             if (value is Enum) return Convert.ChangeType(Convert.ToInt64(value), type);
             return Convert.ChangeType(value, type);
         }
 
-        private PropertyInfo Field(string name) =>
+        private PropertyInfo FieldProperty(string name) =>
             GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
 
         public object getFieldValue(string name)
         {
-            var property = Field(name);
+            var property = FieldProperty(name);
             if (values.TryGetValue(name, out var v)) return property == null || v == null ? v : ConvertTo(v, property.PropertyType);
             return property == null ? null : EmptyValue(property.PropertyType);
         }
 
         public void setFieldValue(string name, object value)
         {
-            var property = Field(name);
+            var property = FieldProperty(name);
             values[property?.Name ?? name] = property == null || value == null ? value : ConvertTo(value, property.PropertyType);
+            fieldsSet.Add(property?.Name ?? name);
         }
 
         public Common GetMapTable() => this;
-        public void SetNullCursor() { values.Clear(); }
+        public void SetNullCursor() { values.Clear(); original.Clear(); fieldsSet.Clear(); }
         public void selectForUpdate(bool update) => forUpdate = update;
         public bool selectForUpdate() => forUpdate;
 
-        /// <summary>Copies every field of another buffer of the same table into this one.</summary>
-        public void data(Common other) => Load(other.values);
 
         public virtual void initValue() { }
+        /// <summary>Whether a delete that finds no record is an error; the kernel says no.</summary>
+        public virtual bool shouldThrowExceptionOnZeroDelete() => false;
 
-        public virtual void insert() => doInsert();
-        public virtual void update() => doUpdate();
-        public virtual void delete() => doDelete();
+        public virtual void insert() => __doInsert();
+        public virtual void update() => __doUpdate();
+        public virtual void delete() => __doDelete();
+        public virtual void __doInsert() => doInsert();
+        public virtual void __doUpdate() => doUpdate();
+        public virtual void __doDelete() => doDelete();
 
         public void doInsert()
         {
             if (RecId == 0) RecId = Database.NewRecId();
             var rows = Database.Rows(TableName);
             lock (rows) rows.Add(new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase));
+            original = new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase);
         }
 
         public void doUpdate()
@@ -130,6 +205,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 if (i < 0) throw new XppException($"Cannot edit a record in {TableName}. The record has never been selected.");
                 rows[i] = new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase);
             }
+            original = new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase);
         }
 
         public void doDelete()

@@ -2,6 +2,7 @@
 // it holds only the members the project's code calls, with plain working bodies, so that code runs.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 
 namespace Microsoft.Dynamics.AX.XppExecutionTraces
@@ -19,6 +20,8 @@ namespace Microsoft.Dynamics.Ax.Xpp.Serialization { internal static class Namesp
 namespace Microsoft.Dynamics.Ax.Xpp.ErrorHandling { internal static class NamespaceHolder { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DateTimeExtension { internal static class NamespaceHolder { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Data { internal static class NamespaceHolder { } }
+namespace Microsoft.Dynamics.AX.Data.Core { internal static class NamespaceHolder { } }
+namespace Microsoft.Dynamics.AX.Server.Core { internal static class NamespaceHolder { } }
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
@@ -28,9 +31,37 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual int handle() => 0;
         protected virtual bool __shouldCallNew(Type type) => false;
         public virtual void @new() { }
+        public XppObjectBase VerifyKernelClass() => this;
     }
 
+    /// <summary>Debugger views of a record's system and extension fields.</summary>
+    public class TableSystemFields { public TableSystemFields(Common record) { } }
+    public class TableExtensionFields { public TableExtensionFields(Common record) { } }
+
     public enum XppEventHandlerCalledWhen { Pre, Post }
+    public enum NoYes { No = 0, Yes = 1 }
+    public enum Types { Void = 0, String = 1, Integer = 2, Real = 3, Date = 4, Enum = 5, Container = 7, Record = 8, Int64 = 13, Class = 16 }
+
+    /// <summary>X++ List: an ordered list of values of one type.</summary>
+    public class List : XppObjectBase
+    {
+        private readonly System.Collections.Generic.List<object> items = new System.Collections.Generic.List<object>();
+        public List(Types type) { }
+        public void addEnd(object value) => items.Add(value);
+        public void addStart(object value) => items.Insert(0, value);
+        public int elements() => items.Count;
+        public ListEnumerator getEnumerator() => new ListEnumerator(items);
+    }
+
+    public class ListEnumerator : XppObjectBase
+    {
+        private readonly System.Collections.Generic.List<object> items;
+        private int position = -1;
+        internal ListEnumerator(System.Collections.Generic.List<object> items) { this.items = items; }
+        public bool Movenext() => ++position < items.Count;
+        public object Current() => items[position];
+        public void reset() => position = -1;
+    }
 
     /// <summary>Arguments handed to pre and post event handlers.</summary>
     public class XppPrePostArgs
@@ -90,7 +121,36 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return id;
             }
         }
+        public static string ClassId2Name(int id) { lock (classIds) return classIds.FirstOrDefault(c => c.Value == id).Key; }
         public static string GetNullString() => string.Empty;
+        public static int Tablename2id(string name) => TableIds.Table(name);
+        public static int Fieldname2id(int tableId, string name) => TableIds.Field(tableId, name);
+        public static int Indexname2id(int tableId, string name) => TableIds.Field(tableId, "index:" + name);
+
+        /// <summary>X++ strfmt: %1..%9 are replaced by the arguments.</summary>
+        public static string strfmt(string format, params object[] args)
+        {
+            for (int i = args.Length; i >= 1; i--) format = format.Replace("%" + i, CastHelper.ObjectToString(args[i - 1]));
+            return format;
+        }
+        public static int Strlen(string s) => (s ?? string.Empty).Length;
+        /// <summary>X++ delstr: removes count characters from the 1-based position.</summary>
+        public static string delstr(string s, int position, int count)
+        {
+            if (position < 1 || position > s.Length) return s;
+            return s.Remove(position - 1, Math.Min(count, s.Length - position + 1));
+        }
+        /// <summary>Puts a value into a container's slot; a packed container's values are spliced in from that slot on.</summary>
+        public static void AddToContainer(object value, int index, object[] container)
+        {
+            if (value is object[] packed) Array.Copy(packed, 0, container, index, Math.Min(packed.Length, container.Length - index));
+            else container[index] = value;
+        }
+        public static object[] ContainerPack(params object[] values) => values;
+        public static int qlen(object[] container) => container?.Length ?? 0;
+        /// <summary>X++ conpeek: the 1-based item of a container.</summary>
+        public static object qpeek(object[] container, int position) => container[position - 1];
+
         public static void ttsbegin() => Database.TtsBegin();
         public static void ttscommit() => Database.TtsCommit();
         public static void ttsabort() => Database.TtsAbort();
@@ -100,6 +160,35 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         /// <summary>The stand-in knows no string lengths of extended data types, so nothing is cut.</summary>
         public static string GetEdtStringTruncated(string value, string edtName) => value ?? string.Empty;
+        /// <summary>The part to append to an existing value of the type: all of it, for the same reason.</summary>
+        public static string GetEdtStringConcatenated(string addition, string edtName, string existing) => addition ?? string.Empty;
+    }
+
+    public static class ContainerHelper
+    {
+        public static readonly object[] connull = new object[0];
+    }
+
+    public static class EqualHelper
+    {
+        public static bool Equal(object a, object b) => Equals(a, b) || (a is IConvertible && b is IConvertible && Convert.ToDecimal(a) == Convert.ToDecimal(b));
+    }
+
+    public static class PlusHelper
+    {
+        public static string Plus(string a, string b) => a + b;
+    }
+
+    /// <summary>The host's label files: the stand-in carries its own wording of the few labels the code asks for.</summary>
+    public static class LabelHelper
+    {
+        private static readonly Dictionary<string, string> labels = new Dictionary<string, string>
+        {
+            ["DataEntityConfigKeyDisabled"] = "The configuration key %1 of this data entity is disabled.",
+            ["DataEntityDataSourceConfigKeyDisabled"] = "Data source %1 cannot be written: its configuration key %2 is disabled.",
+            ["DataEntityReadonlyDataSourceNotFoundWithKey"] = "No record of data source %1 was found with the key %2.",
+        };
+        public static string GetLabel(string module, string id) => labels.TryGetValue(id, out var text) ? text : "@" + module + ":" + id;
     }
 
     public static class TrueFalseHelper
@@ -118,6 +207,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case string s: return s.Length > 0;
                 case Common c: return c.RecId != 0;
                 case Enum e: return Convert.ToInt64(e) != 0;
+                case DateTime d: return d > new DateTime(1900, 1, 1);
                 case IConvertible cv: return cv.ToDouble(null) != 0;
                 default: return true;
             }
@@ -132,9 +222,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public XppException(string message) : base(message) { }
     }
 
+    /// <summary>Throws as X++ throw does: an exception kind carries the last error of the infolog as its message.</summary>
     public static class XppExceptions
     {
-        public static Exception Throw(object value) => value as Exception ?? new XppException(CastHelper.ObjectToString(value));
+        public static Exception Throw(object value) => value switch
+        {
+            Exception e => e,
+            string message => new XppException(message),
+            _ => new XppException(global::Dynamics.AX.Application.Global.Infolog.LastOrDefault(m => m.StartsWith("Error: "))?.Substring(7) ?? "Error"),
+        };
     }
 
     /// <summary>Chain of command into the host's own method: the stand-in host has no body behind it.</summary>

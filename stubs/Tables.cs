@@ -7,11 +7,11 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public enum NoYes { No = 0, Yes = 1 }
     public enum SalesType { Journal = 0, Sales = 3, ReturnItem = 4, Subscription = 1, ItemReq = 6 }
 
     public class SalesTable : Common
     {
+        public static readonly int __k_SalesId_ID = FieldIdOf(nameof(SalesTable), nameof(SalesId));
         public string SalesId { get => Get<string>(); set => Set(value); }
         public string CustAccount { get => Get<string>(); set => Set(value); }
         public SalesType SalesType { get => Get<SalesType>(); set => Set(value); }
@@ -50,6 +50,9 @@ namespace Dynamics.AX.Application
 
     public class CustInvoiceJour : Common
     {
+        public static readonly int __k_InvoiceId_ID = FieldIdOf(nameof(CustInvoiceJour), nameof(InvoiceId));
+        public static readonly int __k_LedgerVoucher_ID = FieldIdOf(nameof(CustInvoiceJour), nameof(LedgerVoucher));
+        public string LedgerVoucher { get => Get<string>(); set => Set(value); }
         public string SalesId { get => Get<string>(); set => Set(value); }
         public string InvoiceId { get => Get<string>(); set => Set(value); }
         public string SOLVETRAStatus { get => Get<string>(); set => Set(value); }
@@ -59,14 +62,29 @@ namespace Dynamics.AX.Application
 
     public class CustConfirmJour : Common
     {
+        public static readonly int __k_SalesId_ID = FieldIdOf(nameof(CustConfirmJour), nameof(SalesId));
+        public static readonly int __k_ConfirmId_ID = FieldIdOf(nameof(CustConfirmJour), nameof(ConfirmId));
+        public static readonly int __k_ConfirmDate_ID = FieldIdOf(nameof(CustConfirmJour), nameof(ConfirmDate));
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date ConfirmDate { get => Get<Microsoft.Dynamics.Ax.Xpp.AxShared.Date>(); set => Set(value); }
         public string SalesId { get => Get<string>(); set => Set(value); }
         public string ConfirmId { get => Get<string>(); set => Set(value); }
         public string SOLVETRAStatus { get => Get<string>(); set => Set(value); }
     }
 
+    public enum WHSLoadDirection { None = 0, Inbound = 1, Outbound = 2 }
+
     public class WHSShipmentTable : Common
     {
+        public static readonly int __k_ShipmentId_ID = FieldIdOf(nameof(WHSShipmentTable), nameof(ShipmentId));
+        public static readonly int __k_LoadId_ID = FieldIdOf(nameof(WHSShipmentTable), nameof(LoadId));
+        public static readonly int __k_DeliveryPostalAddress_ID = FieldIdOf(nameof(WHSShipmentTable), nameof(DeliveryPostalAddress));
         public string ShipmentId { get => Get<string>(); set => Set(value); }
+        public string LoadId { get => Get<string>(); set => Set(value); }
+        public long DeliveryPostalAddress { get => Get<long>(); set => Set(value); }
+        public WHSLoadDirection LoadDirection { get => Get<WHSLoadDirection>(); set => Set(value); }
+        public static WHSShipmentTable find(string shipmentId, bool forUpdate = false) =>
+            Database.Find<WHSShipmentTable>(t => t.ShipmentId == shipmentId, forUpdate);
+        public static bool exist(string shipmentId) => find(shipmentId).RecId != 0;
         public string SOLVETRAStatus { get => Get<string>(); set => Set(value); }
     }
 
@@ -108,6 +126,32 @@ namespace Dynamics.AX.Application
     }
 
     public class ReturnOrderHeaderV2Entity : Common { }
+
+    public class PurchTable : Common
+    {
+        public static readonly int __k_PurchId_ID = FieldIdOf(nameof(PurchTable), nameof(PurchId));
+        public string PurchId { get => Get<string>(); set => Set(value); }
+        public string SOLVETRAStatus { get => Get<string>(); set => Set(value); }
+        public static PurchTable find(string purchId, bool forUpdate = false) =>
+            Database.Find<PurchTable>(t => t.PurchId == purchId, forUpdate);
+        public static bool exist(string purchId) => find(purchId).RecId != 0;
+    }
+
+    public class LogisticsPostalAddress : Common
+    {
+        public long Location { get => Get<long>(); set => Set(value); }
+        public DateTime ValidFrom { get => Get<DateTime>(); set => Set(value); }
+    }
+
+    /// <summary>The data management framework's log of the errors met by an import or export execution.</summary>
+    public class DMFStagingValidationLog : Common
+    {
+        public string ExecutionId { get => Get<string>(); set => Set(value); }
+        public string ErrorMessage { get => Get<string>(); set => Set(value); }
+    }
+
+    /// <summary>The data management framework's transfer status of a staging record.</summary>
+    public enum DMFTransferStatus { NotStarted = 0, Completed = 1, Error = 2, Validated = 3, Duplicate = 4 }
 
     /// <summary>The host's class that builds advance shipping notices for a shipment.</summary>
     public class WHSShipmentASNCreator : XppObjectBase { }

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 
     public partial class SOLVETRAPurchaseOrderContract
     {
-        private static int __k_SOLVETRAPurchaseOrderContractId;
+        internal static int __k_SOLVETRAPurchaseOrderContractId;
         private string purchId;
         private string SOLVETRAStatus;
         private string SOLVETRAGroceryStatus;

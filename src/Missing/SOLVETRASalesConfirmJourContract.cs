@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 
     public partial class SOLVETRASalesConfirmJourContract
     {
-        private static int __k_SOLVETRASalesConfirmJourContractId;
+        internal static int __k_SOLVETRASalesConfirmJourContractId;
         private string salesId;
         private string confirmId;
         private string SOLVETRAStatus;

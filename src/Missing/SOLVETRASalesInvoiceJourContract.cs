@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 
     public partial class SOLVETRASalesInvoiceJourContract
     {
-        private static int __k_SOLVETRASalesInvoiceJourContractId;
+        internal static int __k_SOLVETRASalesInvoiceJourContractId;
         private string invoiceId;
         private string voucher;
         private string SOLVETRAStatus;

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 
     public partial class SOLVETRASalesOrderContract
     {
-        private static int __k_SOLVETRASalesOrderContractId;
+        internal static int __k_SOLVETRASalesOrderContractId;
         private string salesId;
         private string SOLVETRAStatus;
         private string SOLVETRAGroceryStatus;

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 
     public partial class SOLVETRAShipmentContract
     {
-        private static int __k_SOLVETRAShipmentContractId;
+        internal static int __k_SOLVETRAShipmentContractId;
         private string shipmentId;
         private string SOLVETRAStatus;
         private string SOLVETRAGroceryStatus;

@@ -1,0 +1,15 @@
+// Stand-in for the host's X++ date type.
+using System;
+
+namespace Microsoft.Dynamics.Ax.Xpp.AxShared
+{
+    /// <summary>An X++ date: a calendar day, with 1900-01-01 as the empty date.</summary>
+    public struct Date
+    {
+        private readonly DateTime day;
+        public Date(DateTime value) { day = value.Date; }
+        public DateTime ToDateTime() => day == default ? new DateTime(1900, 1, 1) : day;
+        public override string ToString() => ToDateTime().ToString("yyyy-MM-dd");
+        public static Date Parse(object value) => value is DateTime d ? new Date(d) : new Date(DateTime.Parse(value.ToString()));
+    }
+}
