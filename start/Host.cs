@@ -118,6 +118,23 @@ public static class Host
         _ => null,
     };
 
+    /// <summary>
+    /// A header and a line staging row deleted twice, as a data management clean-up that meets a row
+    /// already gone: what each second delete does, under the flight's current state.
+    /// </summary>
+    public static IEnumerable<string> DeleteStagingRowsTwice()
+    {
+        foreach (var row in new Common[] { new SOLVETRASalesOrderHeaderV2Staging(), new SOLVETRASalesOrderLineV2Staging() })
+        {
+            row.insert();
+            row.delete();
+            string outcome;
+            try { row.delete(); outcome = "second delete passes"; }
+            catch (XppException e) { outcome = "second delete refused: " + e.Message; }
+            yield return row.TableName + ": " + outcome;
+        }
+    }
+
     /// <summary>The host reads each packing structure line entity record and runs its postload.</summary>
     public static IEnumerable<Common> PostloadPackingStructureLines()
     {

@@ -36,6 +36,19 @@ public static class Program
             Console.WriteLine(SalesTable_Landavio_Extension.CICinvoiceStatus(SalesTable.find(args[1])));
             return 0;
         },
+        ["staging-rows"] = args =>
+        {
+            Host.Seed(args[0]);
+            foreach (var table in new[] { nameof(SOLVETRASalesOrderHeaderV2Staging), nameof(SOLVETRASalesOrderLineV2Staging) })
+                foreach (var row in Host.Rows(table)) Console.WriteLine(row);
+            return 0;
+        },
+        ["staging-zero-delete"] = args =>
+        {
+            FeatureStateProvider.setEnabled(SOLVETRASalesEnforceConcurrentDeletesFlight.instance(), args[0] == "on");
+            foreach (var line in Host.DeleteStagingRowsTwice()) Console.WriteLine(line);
+            return 0;
+        },
         ["entity-write"] = args =>
         {
             Host.Seed(args[0]);

@@ -127,6 +127,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public object GetDebuggerDisplay(string name) => getFieldValue(name);
         public void SetNullableFieldValue(string name, object value) => setFieldValue(name, value);
+        public void SetInt64FieldValue(string name, object value) => setFieldValue(name, Convert.ToInt64(value));
         public void fromViewDataSource(int dataSourceId, Common buffer) { }
 
         /// <summary>Hands a data entity record to its persister: the host's data entity framework.</summary>
@@ -149,6 +150,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             if (type.IsInstanceOfType(value)) return value;
             if (type == typeof(Microsoft.Dynamics.Ax.Xpp.AxShared.Date)) return Microsoft.Dynamics.Ax.Xpp.AxShared.Date.Parse(value);
+            if (type == typeof(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime))
+                return new Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime(value is DateTime t ? t : DateTime.Parse(value.ToString(), null, System.Globalization.DateTimeStyles.AdjustToUniversal));
             if (type.IsEnum) return value is string name ? Enum.Parse(type, name, true) : Enum.ToObject(type, Convert.ToInt64(value));
             if (value is Enum) return Convert.ChangeType(Convert.ToInt64(value), type);
             return Convert.ChangeType(value, type);
@@ -208,10 +211,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
             original = new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase);
         }
 
+        /// <summary>Deletes the record; one that is no longer there is an error only where the table says so.</summary>
         public void doDelete()
         {
             var rows = Database.Rows(TableName);
-            lock (rows) rows.RemoveAll(r => r.TryGetValue("RecId", out var id) && (long)id == RecId);
+            int deleted;
+            lock (rows) deleted = rows.RemoveAll(r => r.TryGetValue("RecId", out var id) && (long)id == RecId);
+            if (deleted == 0 && shouldThrowExceptionOnZeroDelete())
+                throw XppExceptions.Throw(global::Dynamics.AX.Application.Global.error($"Cannot delete a record in {TableName}. The record no longer exists."));
         }
 
         public void write() { if (RecId == 0) insert(); else update(); }

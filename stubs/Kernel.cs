@@ -39,6 +39,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class TableExtensionFields { public TableExtensionFields(Common record) { } }
 
     public enum XppEventHandlerCalledWhen { Pre, Post }
+    public enum DbBackend { Native = 0, Sql = 1 }
+
+    /// <summary>A duplicate key met by an insert: the transaction may be retried.</summary>
+    public class DuplicateKeyException : Exception { }
     public enum NoYes { No = 0, Yes = 1 }
     public enum Types { Void = 0, String = 1, Integer = 2, Real = 3, Date = 4, Enum = 5, Container = 7, Record = 8, Int64 = 13, Class = 16 }
 
@@ -150,6 +154,22 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int qlen(object[] container) => container?.Length ?? 0;
         /// <summary>X++ conpeek: the 1-based item of a container.</summary>
         public static object qpeek(object[] container, int position) => container[position - 1];
+
+        // The kernel's bookkeeping of retried try blocks: one retry count and try level per thread.
+        [ThreadStatic] private static int retryCount, tryLevel;
+        public static int RetryCount => retryCount;
+        public static int SwapOutRetryCount() { var saved = retryCount; retryCount = 0; return saved; }
+        public static void ReplaceRetryCount(int saved) => retryCount = saved;
+        public static void IncrementRetryCount() => retryCount++;
+        public static void ThrowIfMaximumRetryCountExceeded(Exception e) { if (retryCount >= 5) throw e; }
+        public static int TryStart(ref IntPtr handle) => ++tryLevel;
+        public static int TryBlockLevelCount() => tryLevel;
+        public static void SetTryBlockLevelCount(int level) => tryLevel = level;
+        public static void EnterTryBlock() => tryLevel++;
+        public static void catchUCDK(int tryId) { }
+        public static void delprefix(IntPtr handle) { }
+        public static void truncate_infolog() => global::Dynamics.AX.Application.Global.clearInfolog();
+        public static string Enum2Str(object value) => value?.ToString() ?? string.Empty;
 
         public static void ttsbegin() => Database.TtsBegin();
         public static void ttscommit() => Database.TtsCommit();

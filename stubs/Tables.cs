@@ -150,6 +150,51 @@ namespace Dynamics.AX.Application
         public string ErrorMessage { get => Get<string>(); set => Set(value); }
     }
 
+    /// <summary>The data management framework's run of a definition group: one execution of an import or export.</summary>
+    public class DMFDefinitionGroupExecution : Common
+    {
+        public string DefinitionGroup { get => Get<string>(); set => Set(value); }
+        public string ExecutionId { get => Get<string>(); set => Set(value); }
+        public string Entity { get => Get<string>(); set => Set(value); }
+    }
+
+    /// <summary>The data management framework's entity: its name and the table behind it.</summary>
+    public class DMFEntity : Common
+    {
+        public string EntityName { get => Get<string>(); set => Set(value); }
+        public string EntityTable { get => Get<string>(); set => Set(value); }
+        public static DMFEntity find(string entityName) => Database.Find<DMFEntity>(e => e.EntityName == entityName);
+    }
+
+    /// <summary>The data management framework's mapping of a source field onto an entity field.</summary>
+    public class DMFSourceXMLToEntityMap : Common
+    {
+        public string DefinitionGroup { get => Get<string>(); set => Set(value); }
+        public string Entity { get => Get<string>(); set => Set(value); }
+        public string EntityField { get => Get<string>(); set => Set(value); }
+        public string EntityFieldSQL { get => Get<string>(); set => Set(value); }
+        public string XMLField { get => Get<string>(); set => Set(value); }
+        public string FieldType { get => Get<string>(); set => Set(value); }
+        public int FieldSize { get => Get<int>(); set => Set(value); }
+        public void insert(bool _dropEvents) => insert();
+    }
+
+    /// <summary>The host's session: the retry count of the transaction being retried.</summary>
+    public static class xSession
+    {
+        public static int currentRetryCount() => PredefinedFunctions.RetryCount;
+    }
+
+    /// <summary>The host's metadata of one table field: the stand-in knows a field by its name only.</summary>
+    public class DictField : XppObjectBase
+    {
+        private readonly int fieldId;
+        public DictField(int tableId, int fieldId) { this.fieldId = fieldId; }
+        public string name(DbBackend backend) => TableIds.FieldName(fieldId);
+        public Types baseType() => Types.String;
+        public int stringLen() => 0;
+    }
+
     /// <summary>The data management framework's transfer status of a staging record.</summary>
     public enum DMFTransferStatus { NotStarted = 0, Completed = 1, Error = 2, Validated = 3, Duplicate = 4 }
 
