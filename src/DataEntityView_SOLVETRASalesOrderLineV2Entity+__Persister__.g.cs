@@ -9,10 +9,9 @@ namespace Dynamics.AX.Application
     using global::Microsoft.Dynamics.Ax.Xpp;
     using global::Microsoft.Dynamics.Ax.Xpp.Reflection;
     
-    [global::System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
             private bool validateDataSource_DS16([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.DataEntityRuntimeContext _entityCtx, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.DataEntityDataSourceRuntimeContext _dataSourceCtx, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.MCRSalesLine _mCRSalesLine)
             {

@@ -20,11 +20,10 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.ApplicationPlatform.MrrBridge;
     
     #pragma warning disable 1591
-[global::System.Serializable]
-    public class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
+    public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
 
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             private void mapToMatchingRecord_DS10(
                     [global::System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx,

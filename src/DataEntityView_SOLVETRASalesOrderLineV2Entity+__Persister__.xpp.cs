@@ -16,7 +16,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [global::System.Serializable()]
     public partial class SOLVETRASalesOrderLineV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -24,7 +23,7 @@ namespace Dynamics.AX.Application
         /// inputs (entity context, data source context, extension buffer) as parameters, sharing no
         /// fields of their own.
         /// </summary>
-        private class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Returns the buffer as table type T in one of three ways: a null argument or a plain

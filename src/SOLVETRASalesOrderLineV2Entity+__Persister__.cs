@@ -14,14 +14,13 @@ namespace Dynamics.AX.Application
     using global::Microsoft.Dynamics.AX.XppExecutionTraces;
     using global::System.Runtime.InteropServices;
 
-    [global::System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : Common
     {
         /// <summary>
         /// Declares no fields of its own, so every value these mapping methods read or write comes
         /// in through their parameters or through members of SysDataEntityPersister.
         /// </summary>
-        private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Fills the category record behind the sales product category: the entity's category

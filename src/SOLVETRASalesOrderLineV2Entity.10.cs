@@ -10,7 +10,6 @@
  */
 namespace Dynamics.AX.Application
 {
-    [System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister

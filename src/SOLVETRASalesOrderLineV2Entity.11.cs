@@ -14,10 +14,9 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-	[global::System.Serializable]
-	public class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
+	public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
 	{
-		private class __Persister__ : SysDataEntityPersister
+		private partial class __Persister__ : SysDataEntityPersister
 		{
 			/// <summary>
 			/// Returns true only when every preSaveDataSource call for a named source succeeds and

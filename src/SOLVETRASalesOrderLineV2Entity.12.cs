@@ -12,7 +12,6 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : Common
     {
         /// <summary>
@@ -22,7 +21,7 @@ namespace Dynamics.AX.Application
         /// mapToDataSource_DS1 is the only member and writes into the _salesLine buffer it is
         /// given, so the caller owns that buffer and decides when it is saved.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Mapping entity data context properties to backing table buffers

@@ -13,15 +13,14 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Represents the runtime class for the data entity.
     /// </summary>
-    [System.Serializable]
-    public class SOLVETRASalesOrderLineV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
+    public partial class SOLVETRASalesOrderLineV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
         /// Holds the per-record mapping methods for this entity; the mapping, extension and
         /// tracking calls it makes come from SysDataEntityPersister and the record types, so their
         /// behaviour is defined there.
         /// </summary>
-        private class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Maps the entity's item withholding tax group code onto the TaxWithholdItemGroup

@@ -17,10 +17,9 @@ namespace Dynamics.AX.Application
     using global::System.Collections.Generic;
     using global::System.Runtime.Serialization;
 
-    [System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// The values flow from _solveTraSalesOrderLineV2Entity to _retailSalesLine. The method

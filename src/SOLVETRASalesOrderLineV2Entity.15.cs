@@ -11,7 +11,6 @@ using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
-    [Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister

@@ -18,7 +18,6 @@ namespace Dynamics.AX.Application
     using g = global::Dynamics.AX.Application.ApplicationTypesGlobal;
     
     #line 1 ""
-    [global::System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -27,7 +26,7 @@ namespace Dynamics.AX.Application
         /// mapDataSourceFieldToEntityField and mapFromDataSourceExtensions, resolve against it or
         /// that base.
         /// </summary>
-        private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
         
 #line 1971

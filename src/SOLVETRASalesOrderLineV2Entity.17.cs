@@ -17,7 +17,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    [global::System.Serializable()]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -26,7 +25,7 @@ namespace Dynamics.AX.Application
         /// call the mapping and extension helpers on the persister itself. Apart from the persister
         /// and the entity argument, they share no state.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Copies the product category's Name and CategoryHierarchy onto the entity's sales

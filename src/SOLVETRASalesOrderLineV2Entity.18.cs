@@ -37,13 +37,12 @@ namespace Dynamics.AX.Application
     // Summary:
     //     Data entity <see cref="T:Dynamics.AX.Application.SOLVETRASalesOrderLineV2Entity" />
     //     and its class data persister.
-    [global::System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         // Summary:
         //     Class implementing the data persister of the entity <see
         //     cref="T:Dynamics.AX.Application.SOLVETRASalesOrderLineV2Entity" />.
-        new private class __Persister__ :
+        new private partial class __Persister__ :
             global::Dynamics.AX.Application.SysDataEntityPersister
         {
             // Summary:

@@ -13,7 +13,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-	[global::System.Serializable]
 	public partial class SOLVETRASalesOrderLineV2Entity : Common
 	{
 		private partial class __Persister__ : SysDataEntityPersister

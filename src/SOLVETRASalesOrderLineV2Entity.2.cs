@@ -25,7 +25,6 @@ using global::Microsoft.Dynamics.Ax.Xpp.Events;
 namespace Dynamics.AX.Application
 {
     
-    [global::System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common 
     {
         /// <summary>

@@ -27,14 +27,13 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-    [System.Serializable]
-    public class SOLVETRASalesOrderLineV2Entity : Common
+    public partial class SOLVETRASalesOrderLineV2Entity : Common
     {
         /// <summary>
         /// Nested persister that overrides only the data source lookup step of
         /// SysDataEntityPersister.
         /// </summary>
-        private class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Turns a general record into a buffer of table type T, so that no lookup method is

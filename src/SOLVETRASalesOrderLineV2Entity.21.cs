@@ -26,7 +26,6 @@ namespace Dynamics.AX.Application
 	using global::Microsoft.Dynamics.AX.Data.Core;
 	using global::Microsoft.Dynamics.AX.Metadata.PropertyBinding;
 	
-	[Serializable]
 	public partial class SOLVETRASalesOrderLineV2Entity : Common
 	{
 		/// <summary>
@@ -34,7 +33,7 @@ namespace Dynamics.AX.Application
 		/// the methods are protected virtual, a derived persister can replace the check for a
 		/// single table without touching the others.
 		/// </summary>
-		private class __Persister__ : SysDataEntityPersister
+		private partial class __Persister__ : SysDataEntityPersister
 		{
 			/// <summary>
 			/// Check for the "SalesLine" table. The result is true as soon as one listed entity
@@ -43,7 +42,7 @@ namespace Dynamics.AX.Application
 			/// false, the ItemNumber probe returns true, and the extension check is never reached.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In][DefaultParameterValue( true )]bool includeMapped)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool includeMapped = true)
 			{
 				// Starts false so that the finally block skips LeavePublisherScope if the enter
 				// trace or EnterPublisherScope throws before the flag is assigned.
@@ -414,7 +413,7 @@ namespace Dynamics.AX.Application
 			/// probe and returns true at the second.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In][DefaultParameterValue( true )]bool includeMapped)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool includeMapped = true)
 			{
 				bool __xpp_entered = false;
 				try
@@ -461,7 +460,7 @@ namespace Dynamics.AX.Application
 			/// directly; if it is unset, the extension check for that table decides.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS5([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In][DefaultParameterValue( true )]bool includeMapped)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS5([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool includeMapped = true)
 			{
 				bool __xpp_entered = false;
 				try
@@ -505,7 +504,7 @@ namespace Dynamics.AX.Application
 			/// untouched.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS6([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In][DefaultParameterValue( true )]bool includeMapped)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS6([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool includeMapped = true)
 			{
 				bool __xpp_entered = false;
 				try

@@ -15,21 +15,20 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
-    [global::System.SerializableAttribute]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
         /// Nested persister that holds no fields of its own; every method reads only the entity
         /// instance passed to it, so one persister can serve any record of this entity.
         /// </summary>
-        private class __Persister__: SysDataEntityPersister
+        private partial class __Persister__: SysDataEntityPersister
         {
             /// <summary>
             /// Returns a bool indicating if any fields in any of the mapped data sources in the specified mapped table are set.
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS7([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In,DefaultParameterValue(true)]bool @as)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS7([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
 			{
 #pragma warning disable 162 // unreachable code
             // With @as true, the default, the caller's key is replaced by null before it reaches
@@ -84,7 +83,7 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS8([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In,DefaultParameterValue(true)]bool @as)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS8([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
 			{
 #pragma warning disable 162 // unreachable code
             if(@as) disabledConfigKey = null;
@@ -104,7 +103,7 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS9([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In,DefaultParameterValue(true)]bool @as)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS9([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
 			{
 #pragma warning disable 162 // unreachable code
             if(@as) disabledConfigKey = null;
@@ -123,7 +122,7 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS10([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In,DefaultParameterValue(true)]bool @as)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS10([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
 			{
 #pragma warning disable 162 // unreachable code
             if(@as) disabledConfigKey = null;
@@ -143,7 +142,7 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS11([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In,DefaultParameterValue(true)]bool @as)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS11([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
 			{
 #pragma warning disable 162 // unreachable code
             if(@as) disabledConfigKey = null;
@@ -163,7 +162,7 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS12([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In,DefaultParameterValue(true)]bool @as)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS12([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
 			{
 #pragma warning disable 162 // unreachable code
             if(@as) disabledConfigKey = null;
@@ -188,7 +187,7 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS13([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In,DefaultParameterValue(true)]bool @as)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS13([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
 			{
 #pragma warning disable 162 // unreachable code
             if(@as) disabledConfigKey = null;
@@ -208,7 +207,7 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS14([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In,DefaultParameterValue(true)]bool @as)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS14([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
 			{
 #pragma warning disable 162 // unreachable code
             if(@as) disabledConfigKey = null;
@@ -227,7 +226,7 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS15([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey, [In,DefaultParameterValue(true)]bool @as)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS15([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
 			{
 #pragma warning disable 162 // unreachable code
             if(@as) disabledConfigKey = null;

@@ -14,7 +14,6 @@ namespace Dynamics.AX.Application
     using System;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
-    [System.Serializable()]
     public partial class SOLVETRASalesOrderLineV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
@@ -28,7 +27,7 @@ namespace Dynamics.AX.Application
             /// The attribute keeps it out of editor completion lists.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS16([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool clearDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS16([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool clearDisabledConfigKey = true)
             {
                 // Records whether EnterPublisherScope succeeded. If that call throws or returns
                 // false, the finally block skips LeavePublisherScope, so a scope that was never
@@ -175,7 +174,7 @@ namespace Dynamics.AX.Application
             /// discards the caller's configuration key.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS17([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool clearDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS17([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool clearDisabledConfigKey = true)
             {
                 // Guards the matching LeavePublisherScope in the finally block, for the same
                 // reason as in the id 16 check.

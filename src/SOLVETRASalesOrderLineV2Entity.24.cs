@@ -20,15 +20,14 @@ namespace Dynamics.AX.Application
     /// [Serializable] lets the .NET runtime serialize instances of this entity type, which derives
     /// from Common; the persister nested inside it does the validation work.
     /// </summary>
-    [Serializable]
-    public class SOLVETRASalesOrderLineV2Entity : Common
+    public partial class SOLVETRASalesOrderLineV2Entity : Common
     {
         /// <summary>
         /// Private nested persister deriving from SysDataEntityPersister;
         /// validateMappedDataSourceField and validateDataSourceExtensions, called through this
         /// below, are not declared in this class body, so they come from the base type.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Wraps one country/region code in a container so it can be passed where

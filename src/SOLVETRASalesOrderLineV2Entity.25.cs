@@ -13,7 +13,6 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-	[global::System.Serializable]
 	public partial class SOLVETRASalesOrderLineV2Entity : Common
 	{
 		#region __Persister__
@@ -22,7 +21,7 @@ namespace Dynamics.AX.Application
 		/// validation routines; every routine shown here returns a bool rather than throwing on a
 		/// failed check.
 		/// </summary>
-		class __Persister__ : SysDataEntityPersister
+		partial class __Persister__ : SysDataEntityPersister
 		{
 		/// <summary>
 		/// Checks the entity's NGPCode field against the NGPCodesTable_FR field of the foreign

@@ -8,7 +8,6 @@
  */
 namespace Dynamics.AX.Application
 {
-    [global::System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister

@@ -13,14 +13,13 @@ namespace Dynamics.AX.Application {
     /// Marked serializable so .NET serialization accepts instances of the entity type; the
     /// persister nested inside it carries the field-copy logic.
     /// </summary>
-    [global::System.Serializable]
-    public class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common {
+    public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common {
         /// <summary>
         /// Private nested persister, so only code inside the entity class can create or call it. It
         /// calls mapEntityFieldToDataSourceField and mapToMatchingRecordExtensions on this as
         /// members of its base type SysDataEntityPersister, since neither is defined in this class.
         /// </summary>
-        private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister {
+        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister {
             /// <summary>
             /// Copies each mapped field from _salesLine, which holds the incoming values, onto
             /// _matchingRecord, the existing record. The DS1 suffix ties it to one data source of

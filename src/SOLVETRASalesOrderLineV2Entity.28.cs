@@ -20,8 +20,7 @@ namespace Dynamics.AX.Application
     /// Entity buffer type, derived from Common, the X++ record base type; the Serializable
     /// attribute lets the .NET runtime serialize its instances, and it nests the persister below.
     /// </summary>
-    [global::System.Serializable()]
-    public class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
+    public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
         /// Persister for this entity; from SysDataEntityPersister it inherits
@@ -29,7 +28,7 @@ namespace Dynamics.AX.Application
         /// here relies on, and each method takes the data source runtime context, the incoming
         /// record and the matching record of one table type.
         /// </summary>
-        private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Maps Name and then CategoryHierarchy from the incoming EcoResCategory buffer to the

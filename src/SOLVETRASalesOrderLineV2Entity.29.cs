@@ -19,7 +19,6 @@ using Microsoft.Dynamics.Ax.Xpp.TypeMetadata;
 
 namespace Dynamics.AX.Application
 {
-    [Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -11,7 +11,6 @@
 using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
-    [global::System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>

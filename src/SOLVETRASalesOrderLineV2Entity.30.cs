@@ -11,7 +11,6 @@
  */
 namespace Dynamics.AX.Application
 {
-    [System.SerializableAttribute()]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister

@@ -16,7 +16,6 @@ namespace Dynamics.AX.Application
     using global::Microsoft.Dynamics.AX.XppExecutionTraces;
     using global::Microsoft.Dynamics.Ax.Xpp;
 
-    [global::System.Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister

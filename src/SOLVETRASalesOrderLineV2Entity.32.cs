@@ -14,7 +14,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
     using System;
     
-    [System.Serializable()]
     public partial class SOLVETRASalesOrderLineV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {
     	public partial class SOLVETRASalesOrderLineV2EntityDebuggerProxy

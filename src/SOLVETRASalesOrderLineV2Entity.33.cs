@@ -13,7 +13,6 @@ namespace Dynamics.AX.Application
     using System;
     
     
-    [Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         #region SOLVETRASalesOrderLineV2EntityDebuggerProxy（SOLVETRASalesOrderLineV2Entity类调试代理）

@@ -19,7 +19,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : Common
     {
         /// <summary>

@@ -11,7 +11,6 @@ namespace Dynamics.AX.Application
     using System;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [Serializable]
     public partial class SOLVETRASalesOrderLineV2Entity : Common
     {
         protected override string getInventProjCategoryId(InventTable _inventTable)
@@ -210,7 +209,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        protected internal override bool shouldRecalculateWhenUpdateManualLineDiscountPercentage(SalesTable _salesTable)
+        protected override bool shouldRecalculateWhenUpdateManualLineDiscountPercentage(SalesTable _salesTable)
         {
             bool ret;
             try

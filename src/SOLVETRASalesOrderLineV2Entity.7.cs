@@ -22,7 +22,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using PubEntry = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
 
-    [Serializable()]
     public partial class SOLVETRASalesOrderLineV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -258,7 +257,7 @@ namespace Dynamics.AX.Application
         /// Persister used by __doDelete; it owns one table buffer per backing data source and maps
         /// entity values into them by data source name.
         /// </summary>
-        private class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Buffers are created in the constructor, so every persister holds empty records

@@ -20,14 +20,13 @@ namespace Dynamics.AX.Application
     /// Entity record type whose nested persister fills the foreign keys of the entity's data
     /// sources during a save.
     /// </summary>
-    [Serializable]
-    public class SOLVETRASalesOrderLineV2Entity : Common
+    public partial class SOLVETRASalesOrderLineV2Entity : Common
     {
         /// <summary>
         /// Persister for the entity's data sources; its methods share no state and pass everything
         /// through the runtime contexts and buffers given as arguments.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Returns the buffer to read for a data source. A null buffer, or one whose runtime

@@ -10,10 +10,9 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [System.SerializableAttribute()]
-    public class SOLVETRASalesOrderLineV2Entity : Common
+    public partial class SOLVETRASalesOrderLineV2Entity : Common
     {
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             private bool isAnyFieldSet_DS17(RetailSalesLine _retailSalesLine, DataEntityDataSourceRuntimeContext _dataSourceCtx, DataEntityRuntimeContext _entityCtx)
             {

@@ -9,6 +9,13 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 public static class Host
 {
+    /// <summary>Installs the project's extensions that the host runs on its own events, as the host does when it loads the model.</summary>
+    public static void Install()
+    {
+        SalesLine.InitFromSalesTableExtensions.Remove(SOLVETRASalesLine_Extension.solvetraSetSalesLineTypeFactoryAttributeFieldsFromSalesTable);
+        SalesLine.InitFromSalesTableExtensions.Add(SOLVETRASalesLine_Extension.solvetraSetSalesLineTypeFactoryAttributeFieldsFromSalesTable);
+    }
+
     /// <summary>Each flight the project declares, by its own instance(), with its enabled state.</summary>
     public static IEnumerable<string> FlightStates()
     {
@@ -91,14 +98,24 @@ public static class Host
 
     /// <summary>
     /// Runs the writes of a JSON array on data entity records as the host's data entity framework does,
-    /// each an object with "entity", "operation" (insert, update or delete) and "fields".
+    /// each an object with "entity", "operation" (insert, update or delete), "fields" and, to change a
+    /// record written earlier in the file as it now stands, "key": the field values it is found by.
     /// </summary>
     public static void WriteEntities(string jsonFile)
     {
+        var written = new List<Common>();
         using var document = JsonDocument.Parse(File.ReadAllText(jsonFile));
         foreach (var write in document.RootElement.EnumerateArray())
         {
-            var record = Record(write.GetProperty("entity").GetString(), write.GetProperty("fields"));
+            var entity = write.GetProperty("entity").GetString();
+            Common record;
+            if (write.TryGetProperty("key", out var key))
+            {
+                record = written.LastOrDefault(r => r.TableName == entity && key.EnumerateObject().All(k => Equals(r.getFieldValue(k.Name)?.ToString(), Value(k.Value)?.ToString())))
+                    ?? Record(entity, key);
+                foreach (var field in write.GetProperty("fields").EnumerateObject()) record.setFieldValue(field.Name, Value(field.Value));
+            }
+            else record = Record(entity, write.GetProperty("fields"));
             switch (write.GetProperty("operation").GetString())
             {
                 case "insert": record.insert(); break;
@@ -106,6 +123,7 @@ public static class Host
                 case "delete": record.delete(); break;
                 default: throw new ArgumentException("unknown operation in " + write);
             }
+            written.Add(record);
         }
     }
 

@@ -72,6 +72,7 @@ public static class Program
 
     public static int Main(string[] args)
     {
+        Host.Install();
         if (args.Length == 0 || !commands.TryGetValue(args[0], out var command))
         {
             Console.Error.WriteLine("usage: Start <command> [input]\ncommands: " + string.Join(", ", commands.Keys));

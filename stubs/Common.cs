@@ -96,6 +96,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public Common(ICursor cursor) { }
 
         public virtual string TableName => GetType().Name;
+        /// <summary>The fields the table's metadata marks mandatory.</summary>
+        public virtual string[] MandatoryFields => Array.Empty<string>();
         /// <summary>The id of a base table's field, as its static __k_..._ID members hold it.</summary>
         protected static int FieldIdOf(string table, string field) => TableIds.Field(TableIds.Table(table), field);
         public virtual int __tablehandle() => TableIds.Table(TableName);
@@ -119,6 +121,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool isFieldSet(string name) => fieldsSet.Contains(name);
         public void trackFieldExternallySet(bool track) { }
         internal bool anyFieldSet() => fieldsSet.Count > 0;
+        /// <summary>Puts a value the database computes into the record as read, not as given by the caller.</summary>
+        public void readComputedColumn(string name, object value) { setFieldValue(name, value); original[name] = values[name]; fieldsSet.Remove(name); }
+        /// <summary>The fields given a value that differs from the one read or last written.</summary>
+        internal int[] modifiedFieldIds() => fieldsSet.Where(f => !Equals(values.TryGetValue(f, out var v) ? v : null, original.TryGetValue(f, out var o) ? o : null))
+            .Select(f => TableIds.Field(__tablehandle(), f)).ToArray();
+        /// <summary>After a write the record reads as stored: what it holds is its original, and no field counts as newly set.</summary>
+        internal void markSaved() { original = new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase); fieldsSet.Clear(); }
 
         /// <summary>The record as it was read from the database.</summary>
         public Common orig() { var o = makeRecord(); o.Load(original); return o; }
@@ -135,6 +144,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         protected virtual string getDataEntityWritableDataSourceIds() => string.Empty;
 
         public long RecId { get => Get<long>(); set => Set(value); }
+        /// <summary>The record's version: the stand-in counts the updates it was written with.</summary>
+        public int recVersion { get => Get<int>(); set => Set(value); }
+        /// <summary>Whether number sequence checks are left out for the record; the kernel leaves none out.</summary>
+        public virtual bool skipNumberSequenceCheck() => false;
         public string DataAreaId { get => Get<string>(); set => Set(value); }
 
         /// <summary>Reads a field by its property name; a field never set reads as its type's empty value.</summary>
@@ -149,9 +162,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private static object ConvertTo(object value, Type type)
         {
             if (type.IsInstanceOfType(value)) return value;
+            if (value is string text && text.Length == 0) return EmptyValue(type);
             if (type == typeof(Microsoft.Dynamics.Ax.Xpp.AxShared.Date)) return Microsoft.Dynamics.Ax.Xpp.AxShared.Date.Parse(value);
             if (type == typeof(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime))
                 return new Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime(value is DateTime t ? t : DateTime.Parse(value.ToString(), null, System.Globalization.DateTimeStyles.AdjustToUniversal));
+            if (type == typeof(DateTime) && value is Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime utc) return utc.ToDateTime();
+            if (type == typeof(DateTime) && value is Microsoft.Dynamics.Ax.Xpp.AxShared.Date day) return day.ToDateTime();
             if (type.IsEnum) return value is string name ? Enum.Parse(type, name, true) : Enum.ToObject(type, Convert.ToInt64(value));
             if (value is Enum) return Convert.ChangeType(Convert.ToInt64(value), type);
             return Convert.ChangeType(value, type);
@@ -175,12 +191,52 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public Common GetMapTable() => this;
+        public Common GetConcreteTable() => this;
+        /// <summary>Marks the stage a field's value has reached; the stand-in keeps no field states.</summary>
+        public void fieldState(int fieldId, object stage) { }
+        /// <summary>Whether the kernel leaves a field out of data source validation; it validates every field.</summary>
+        public bool skipDataSourceValidateField(int fieldId) => false;
         public void SetNullCursor() { values.Clear(); original.Clear(); fieldsSet.Clear(); }
         public void selectForUpdate(bool update) => forUpdate = update;
         public bool selectForUpdate() => forUpdate;
 
 
-        public virtual void initValue() { }
+        public virtual void initValue() => Initvalue();
+
+        // The kernel's own bodies behind a record's methods, which an override reaches through base.
+        public void Initvalue() { }
+        public void Insert() => __doInsert();
+        public void Update() => __doUpdate();
+        public void Postload() { }
+        public bool Validatewrite() => true;
+        public bool Validatedelete() => true;
+        public bool Validatefield(int fieldId) => true;
+        public virtual void postLoad() => Postload();
+        public virtual bool validateWrite() => Validatewrite();
+        public virtual bool validateDelete() => Validatedelete();
+        public virtual bool validateField(int fieldId) => Validatefield(fieldId);
+
+        // What a data entity record does for each of its data sources while the kernel persists it; an entity overrides these.
+        public virtual void initializeEntityDataSource(global::Dynamics.AX.Application.DataEntityRuntimeContext ctx, global::Dynamics.AX.Application.DataEntityDataSourceRuntimeContext ds) { }
+        public virtual Common findEntityDataSource(global::Dynamics.AX.Application.DataEntityRuntimeContext ctx, global::Dynamics.AX.Application.DataEntityDataSourceRuntimeContext ds) => ctx.persister.findDataSource(ctx, ds);
+        public virtual void mapEntityToDataSource(global::Dynamics.AX.Application.DataEntityRuntimeContext ctx, global::Dynamics.AX.Application.DataEntityDataSourceRuntimeContext ds) => ctx.persister.mapToDataSource(ctx, ds);
+        public virtual void mapDataSourceToEntity(global::Dynamics.AX.Application.DataEntityRuntimeContext ctx, global::Dynamics.AX.Application.DataEntityDataSourceRuntimeContext ds) => ctx.persister.mapFromDataSource(ctx, ds);
+        public virtual bool insertEntityDataSource(global::Dynamics.AX.Application.DataEntityRuntimeContext ctx, global::Dynamics.AX.Application.DataEntityDataSourceRuntimeContext ds) { ds.getBuffer().insert(); return true; }
+        public virtual bool updateEntityDataSource(global::Dynamics.AX.Application.DataEntityRuntimeContext ctx, global::Dynamics.AX.Application.DataEntityDataSourceRuntimeContext ds) { ds.getBuffer().update(); return true; }
+        public virtual bool HasOverridenInsertMethod() => false;
+        public virtual bool HasOverridenUpdateMethod() => false;
+
+        // Methods of the host's sales order line entity that the project's line entity overrides; the host's bodies are not rebuilt.
+        protected virtual bool shouldRecalculateWhenUpdateManualLineDiscountPercentage(global::Dynamics.AX.Application.SalesTable salesTable) => false;
+        protected virtual bool allowEditCheckFailed(string fieldLabel) => global::Dynamics.AX.Application.Global.checkFailed("Field " + fieldLabel + " cannot be edited.");
+        protected virtual bool isFieldModified(int fieldId) => !Equals(getFieldValueById(fieldId), orig().getFieldValueById(fieldId));
+        protected virtual bool mustValidateSalesProductCategory() => true;
+        protected virtual string getInventProjCategoryId(global::Dynamics.AX.Application.InventTable inventTable) => string.Empty;
+        protected virtual void initializeDefaultInventDimForDirectDelivery(global::Dynamics.AX.Application.SalesLine salesLine) { }
+        protected virtual void mapSalesCategoryFromSalesLineToEntity(global::Dynamics.AX.Application.DataEntityRuntimeContext ctx, global::Dynamics.AX.Application.SalesLine salesLine) { }
+        protected virtual void setIntegration(global::Dynamics.AX.Application.SalesLine salesLine) { }
+        protected virtual void validateWriteSalesLineDataSource(global::Dynamics.AX.Application.DataEntityDataSourceRuntimeContext ds) { }
+        public virtual long deliveryAddressPartyRecId() => 0;
         /// <summary>Whether a delete that finds no record is an error; the kernel says no.</summary>
         public virtual bool shouldThrowExceptionOnZeroDelete() => false;
 

@@ -9,10 +9,10 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public enum DataEntityDatabaseOperation { Unknown = 0, Insert = 1, Update = 2, Delete = 3 }
+    public enum DataEntityDatabaseOperation { Unknown = 0, None = 0, Insert = 1, Create = 1, Update = 2, Delete = 3 }
 
     /// <summary>One data source of an entity during a write: its buffer and what is done to it.</summary>
-    public class DataEntityDataSourceRuntimeContext
+    public class DataEntityDataSourceRuntimeContext : XppObjectBase
     {
         private readonly string dataSourceName;
         private readonly int dataSourceId;
@@ -36,6 +36,9 @@ namespace Dynamics.AX.Application
         public void setDatabaseOperation(DataEntityDatabaseOperation value) => operation = value;
         public bool getDataSaved() => saved;
         public void setDataSaved(bool value) => saved = value;
+        /// <summary>Whether the persister has looked for an existing record matching this source's key.</summary>
+        public bool conflictDetectionInvoked() => conflictDetected;
+        internal bool conflictDetected;
     }
 
     /// <summary>The entity record being written, its operation, its data sources and its persister.</summary>
@@ -60,9 +63,9 @@ namespace Dynamics.AX.Application
         public void setCustomProperty(string name, object value) => customProperties[name] = value;
         public object getCustomProperty(string name) => customProperties.TryGetValue(name, out var v) ? v : null;
 
+        /// <summary>The data source of that name, or null when the entity has none.</summary>
         public DataEntityDataSourceRuntimeContext getRuntimeContextByName(string name) =>
-            dataSources.FirstOrDefault(d => string.Equals(d.name(), name, StringComparison.OrdinalIgnoreCase))
-            ?? throw new XppException("Data source " + name + " is not part of the entity.");
+            dataSources.FirstOrDefault(d => string.Equals(d.name(), name, StringComparison.OrdinalIgnoreCase));
     }
 
     /// <summary>The kernel's persister: the walk over the data sources, with the steps an entity overrides.</summary>
@@ -74,6 +77,7 @@ namespace Dynamics.AX.Application
 
         internal void persist(DataEntityRuntimeContext ctx)
         {
+            var entity = ctx.getEntityRecord();
             validateConfigurationKeys(ctx);
             initializeDataSources(ctx);
             Database.TtsBegin();
@@ -83,17 +87,21 @@ namespace Dynamics.AX.Application
                 {
                     foreach (var ds in ctx.dataSources)
                     {
-                        var found = doFindDataSource(ctx, ds);
+                        var found = entity.findEntityDataSource(ctx, ds);
                         if (found != null && found.RecId != 0) ds.setBuffer(found);
                         else if (ds == ctx.dataSources[0]) throw XppExceptions.Throw(Global.error("The record to delete was not found in " + ds.name() + "."));
                     }
+                    if (!entity.validateDelete()) throw XppExceptions.Throw(Global.error("The entity cannot be deleted."));
                     if (!deleteDataSources(ctx)) throw XppExceptions.Throw(Global.error("The entity could not be deleted."));
                 }
                 else
                 {
+                    if (!entity.modifiedFieldIds().All(entity.validateField) || !entity.validateWrite()) throw XppExceptions.Throw(Global.error("The entity cannot be saved."));
                     mapEntityToDataSources(ctx);
                     if (!saveDataSources(ctx)) throw XppExceptions.Throw(Global.error("The entity could not be saved."));
-                    foreach (var ds in ctx.dataSources) doMapDataSourceToEntity(ctx, ds);
+                    foreach (var ds in ctx.dataSources) entity.mapDataSourceToEntity(ctx, ds);
+                    entity.RecId = ctx.dataSources[0].getBuffer().RecId;
+                    entity.markSaved();
                 }
                 Database.TtsCommit();
             }
@@ -103,6 +111,11 @@ namespace Dynamics.AX.Application
                 throw;
             }
         }
+
+        // The kernel's default steps behind a data entity record's per-data-source methods.
+        internal Common findDataSource(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds) => doFindDataSource(ctx, ds);
+        internal void mapToDataSource(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds) => doMapEntityToDataSource(ctx, ds);
+        internal void mapFromDataSource(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds) => doMapDataSourceToEntity(ctx, ds);
 
         protected virtual void validateConfigurationKeys(DataEntityRuntimeContext ctx) { }
         protected virtual void initializeDataSources(DataEntityRuntimeContext ctx) { }
@@ -127,9 +140,13 @@ namespace Dynamics.AX.Application
 
         protected int getDataSourceId(string name) => getDataSourceRuntimeId(name);
 
-        /// <summary>The runtime id of a data source: the entity's data sources are numbered from 1 in the order it declares them.</summary>
+        /// <summary>The data source ids of the entity's metadata, where the entity gives them.</summary>
+        protected virtual IReadOnlyDictionary<string, int> dataSourceIds => null;
+
+        /// <summary>The runtime id of a data source: as the entity's metadata gives it, else numbered from 1 in the order it declares them.</summary>
         protected int getDataSourceRuntimeId(string name)
         {
+            if (dataSourceIds != null && dataSourceIds.TryGetValue(name, out var known)) return known;
             if (!runtimeIds.TryGetValue(name, out var id)) runtimeIds[name] = id = runtimeIds.Count + 1;
             return id;
         }
@@ -138,9 +155,10 @@ namespace Dynamics.AX.Application
         /// <summary>Finds the record behind a data source on update, else starts a new one, then maps the entity's fields onto it.</summary>
         public void mapEntityToDataSource(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds)
         {
+            var entity = ctx.getEntityRecord();
             if (ds.getDatabaseOperation() == DataEntityDatabaseOperation.Update)
             {
-                var found = doFindDataSource(ctx, ds);
+                var found = entity.findEntityDataSource(ctx, ds);
                 if (found != null && found.RecId != 0) { found.selectForUpdate(true); ds.setBuffer(found); }
                 else ds.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
             }
@@ -149,8 +167,9 @@ namespace Dynamics.AX.Application
                 var fresh = ds.getBuffer().makeRecord();
                 fresh.initValue();
                 ds.setBuffer(fresh);
+                entity.initializeEntityDataSource(ctx, ds);
             }
-            doMapEntityToDataSource(ctx, ds);
+            entity.mapEntityToDataSource(ctx, ds);
         }
 
         /// <summary>X++ string2Enum: the value of the application enum with the given name that has the given symbol.</summary>
@@ -168,12 +187,10 @@ namespace Dynamics.AX.Application
             switch (ds.getDatabaseOperation())
             {
                 case DataEntityDatabaseOperation.Insert:
-                    if (!validateDataSource(ctx, ds)) return false;
-                    buffer.insert();
+                    if (!validateDataSource(ctx, ds) || !ctx.getEntityRecord().insertEntityDataSource(ctx, ds)) return false;
                     break;
                 case DataEntityDatabaseOperation.Update:
-                    if (!validateDataSource(ctx, ds)) return false;
-                    buffer.update();
+                    if (!validateDataSource(ctx, ds) || !ctx.getEntityRecord().updateEntityDataSource(ctx, ds)) return false;
                     break;
                 case DataEntityDatabaseOperation.Delete:
                     buffer.delete();
@@ -183,10 +200,10 @@ namespace Dynamics.AX.Application
             return true;
         }
 
-        /// <summary>Copies an entity field onto a data source field: on insert always, on update when the entity set it.</summary>
+        /// <summary>Copies an entity field onto a data source field when the entity was given a value for it.</summary>
         protected void mapEntityFieldToDataSourceField(DataEntityDatabaseOperation operation, Common entity, int entityFieldId, Common dataSource, int dataSourceFieldId, int mapping)
         {
-            if (operation == DataEntityDatabaseOperation.Insert || entity.isFieldSet(entityFieldId))
+            if (entity.isFieldSet(entityFieldId))
                 dataSource.setFieldValueById(dataSourceFieldId, entity.getFieldValueById(entityFieldId));
         }
 
@@ -198,22 +215,26 @@ namespace Dynamics.AX.Application
             Common entity, int entityFieldId, string label, Common dataSource, int dataSourceFieldId, bool isSkipped, bool isMandatory, bool validate, int mapping) =>
             validateDataSourceField(ds.getDatabaseOperation(), label, dataSource, dataSourceFieldId, isSkipped, isMandatory, validate, mapping);
 
+        /// <summary>A field that the data source's table marks mandatory must have a value; the table's own field check runs too.</summary>
         protected bool validateDataSourceField(DataEntityDatabaseOperation operation, string label, Common dataSource, int fieldId, bool isSkipped, bool isMandatory, bool validate, int mapping)
         {
-            if (!isMandatory || operation == DataEntityDatabaseOperation.Delete) return true;
-            var value = dataSource.getFieldValueById(fieldId);
-            return value != null && !(value is string s && s.Length == 0) && !(value is long l && l == 0)
-                || Global.checkFailed("Field '" + label + "' must be filled in.");
+            if (isSkipped || operation == DataEntityDatabaseOperation.Delete) return true;
+            if (dataSource.MandatoryFields.Contains(TableIds.FieldName(fieldId), StringComparer.OrdinalIgnoreCase))
+            {
+                var value = dataSource.getFieldValueById(fieldId);
+                if (value == null || value is string s && s.Length == 0 || value is long l && l == 0) return Global.checkFailed("Field '" + label + "' must be filled in.");
+            }
+            return !validate || !dataSource.isFieldSet(fieldId) || dataSource.validateField(fieldId);
         }
 
         /// <summary>The existing record that matches the data source's buffer by its key, found as on update.</summary>
-        protected Common detectConflictForDataSource(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds) => doFindDataSource(ctx, ds);
+        protected Common detectConflictForDataSource(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds) { ds.conflictDetected = true; return doFindDataSource(ctx, ds); }
 
         /// <summary>Mappings that extensions installed in the host add after an entity's own; the stand-in host installs none itself.</summary>
         public static readonly List<Action<DataEntityRuntimeContext>> InstalledMapExtensions = new List<Action<DataEntityRuntimeContext>>();
         protected void mapEntityToDataSourcesExtensions(DataEntityRuntimeContext ctx) { foreach (var map in InstalledMapExtensions) map(ctx); }
         /// <summary>Whether an extension gave the data source's buffer any value.</summary>
-        protected bool isAnyFieldSet_Extensions(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds, Common dataSource) => dataSource.anyFieldSet();
+        protected bool isAnyFieldSet_Extensions(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds, Common dataSource) => InstalledMapExtensions.Count > 0 && dataSource.anyFieldSet();
 
         // The other extension points of the framework: they do nothing unless an extension is installed, and none is.
         protected void foreignKeyPropagationExtensions(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds) { }

@@ -16,6 +16,9 @@ namespace Dynamics.AX.Application
             if (enabled) disabledKeys.Remove(id); else disabledKeys.Add(id);
         }
 
+        /// <summary>A value as a query range takes it: an enum by its number.</summary>
+        public static string queryValue(object value) => value is System.Enum e ? System.Convert.ToInt64(e).ToString() : value?.ToString() ?? string.Empty;
+
         private static readonly List<string> infolog = new List<string>();
 
         /// <summary>What info, warning and error have logged, oldest first.</summary>

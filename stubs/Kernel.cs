@@ -40,6 +40,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum XppEventHandlerCalledWhen { Pre, Post }
     public enum DbBackend { Native = 0, Sql = 1 }
+    public enum PublisherType { Table = 0, Class = 1 }
+    public enum CommonCastMode { Cast = 0, As = 1 }
+    public enum CommonCastContext { None = 0 }
+    public enum XppErrorSigInfo { FrameworkInternalDataEntityError = 18 }
 
     /// <summary>A duplicate key met by an insert: the transaction may be retried.</summary>
     public class DuplicateKeyException : Exception { }
@@ -91,6 +95,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static bool EnterPublisherScope(string scope, int kind, string model) => true;
         public static void LeavePublisherScope(string scope, int kind, string model) { }
+        public static bool EnterPublisherScope(string scope, PublisherType kind, string model) => true;
+        public static void LeavePublisherScope(string scope, PublisherType kind, string model) { }
     }
 
     /// <summary>Registers X++ types and gives each class name a stable id.</summary>
@@ -129,6 +135,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string GetNullString() => string.Empty;
         public static int Tablename2id(string name) => TableIds.Table(name);
         public static int Fieldname2id(int tableId, string name) => TableIds.Field(tableId, name);
+        public static string Fieldid2pname(int tableId, int fieldId, int arrayIndex) => TableIds.FieldName(fieldId);
         public static int Indexname2id(int tableId, string name) => TableIds.Field(tableId, "index:" + name);
 
         /// <summary>X++ strfmt: %1..%9 are replaced by the arguments.</summary>
@@ -191,7 +198,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class EqualHelper
     {
-        public static bool Equal(object a, object b) => Equals(a, b) || (a is IConvertible && b is IConvertible && Convert.ToDecimal(a) == Convert.ToDecimal(b));
+        public static bool Equal(object a, object b) => Equals(a, b) || (IsNumber(a) && IsNumber(b) && Convert.ToDecimal(a) == Convert.ToDecimal(b));
+        private static bool IsNumber(object v) => v is Enum || v is int || v is long || v is decimal || v is double || v is short || v is byte;
     }
 
     public static class PlusHelper
@@ -234,6 +242,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
         public static string ObjectToString(object value) => value == null ? string.Empty : value.ToString();
         public static Common ObjectToCommon(object value) => value as Common;
+        public static long ObjectToInt64(object value) => value == null ? 0 : Convert.ToInt64(value);
+        /// <summary>A record seen through a table map or another table type: the record itself when it is one, else a map over it.</summary>
+        public static T CastCommon<T>(Common record, CommonCastMode mode, CommonCastContext context) where T : Common =>
+            record as T ?? (T)Activator.CreateInstance(typeof(T), record);
     }
 
     /// <summary>An X++ exception as thrown by error() and throw.</summary>

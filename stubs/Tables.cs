@@ -11,12 +11,19 @@ namespace Dynamics.AX.Application
 
     public class SalesTable : Common
     {
+        public override string[] MandatoryFields => new[] { "SalesId" };
         public static readonly int __k_SalesId_ID = FieldIdOf(nameof(SalesTable), nameof(SalesId));
         public string SalesId { get => Get<string>(); set => Set(value); }
         public string CustAccount { get => Get<string>(); set => Set(value); }
         public SalesType SalesType { get => Get<SalesType>(); set => Set(value); }
         public string ProjId { get => Get<string>(); set => Set(value); }
         public string SOLVETRAStatus { get => Get<string>(); set => Set(value); }
+        public long DefaultDimension { get => Get<long>(); set => Set(value); }
+        public NoYes InterCompanyOrder { get => Get<NoYes>(); set => Set(value); }
+        public bool isInterCompanyOrder() => InterCompanyOrder == NoYes.Yes;
+        public CustTable custTable_CustAccount() => Database.Find<CustTable>(c => c.AccountNum == CustAccount);
+        public bool checkUpdate(bool a, bool b, bool c) => true;
+        public bool setEstimate() => false;
         public static SalesTable find(string salesId, bool forUpdate = false) =>
             Database.Find<SalesTable>(t => t.SalesId == salesId, forUpdate);
         public static bool exist(string salesId) => find(salesId).RecId != 0;
@@ -24,6 +31,89 @@ namespace Dynamics.AX.Application
 
     public class SalesLine : Common
     {
+        public override string[] MandatoryFields => new[] { "SalesId", "ItemId" };
+        public static readonly int __k_SalesLineId = TableIds.Table(nameof(SalesLine));
+        public static readonly int __k_Blocked_ID = FieldIdOf(nameof(SalesLine), "Blocked");
+        public static readonly int __k_CreditNoteReasonCode_ID = FieldIdOf(nameof(SalesLine), "CreditNoteReasonCode");
+        public static readonly int __k_CurrencyCode_ID = FieldIdOf(nameof(SalesLine), "CurrencyCode");
+        public static readonly int __k_CustomerLineNum_ID = FieldIdOf(nameof(SalesLine), "CustomerLineNum");
+        public static readonly int __k_CustomsDocDate_MX_ID = FieldIdOf(nameof(SalesLine), "CustomsDocDate_MX");
+        public static readonly int __k_CustomsDocNumber_MX_ID = FieldIdOf(nameof(SalesLine), "CustomsDocNumber_MX");
+        public static readonly int __k_CustomsName_MX_ID = FieldIdOf(nameof(SalesLine), "CustomsName_MX");
+        public static readonly int __k_DefaultDimension_ID = FieldIdOf(nameof(SalesLine), "DefaultDimension");
+        public static readonly int __k_DeliveryDateControlType_ID = FieldIdOf(nameof(SalesLine), "DeliveryDateControlType");
+        public static readonly int __k_DeliveryName_ID = FieldIdOf(nameof(SalesLine), "DeliveryName");
+        public static readonly int __k_DeliveryPostalAddress_ID = FieldIdOf(nameof(SalesLine), "DeliveryPostalAddress");
+        public static readonly int __k_DeliveryTaxGroup_BR_ID = FieldIdOf(nameof(SalesLine), "DeliveryTaxGroup_BR");
+        public static readonly int __k_DeliveryTaxItemGroup_BR_ID = FieldIdOf(nameof(SalesLine), "DeliveryTaxItemGroup_BR");
+        public static readonly int __k_DlvMode_ID = FieldIdOf(nameof(SalesLine), "DlvMode");
+        public static readonly int __k_DlvTerm_ID = FieldIdOf(nameof(SalesLine), "DlvTerm");
+        public static readonly int __k_EInvoiceAccountCode_ID = FieldIdOf(nameof(SalesLine), "EInvoiceAccountCode");
+        public static readonly int __k_ExternalItemId_ID = FieldIdOf(nameof(SalesLine), "ExternalItemId");
+        public static readonly int __k_IntrastatCommodity_ID = FieldIdOf(nameof(SalesLine), "IntrastatCommodity");
+        public static readonly int __k_InventDimId_ID = FieldIdOf(nameof(SalesLine), "InventDimId");
+        public static readonly int __k_InventTransId_ID = FieldIdOf(nameof(SalesLine), "InventTransId");
+        public static readonly int __k_InventoryServiceAdjustmentOffsetDatasource_ID = FieldIdOf(nameof(SalesLine), "InventoryServiceAdjustmentOffsetDatasource");
+        public static readonly int __k_InventoryServiceAdjustmentOffsetPhysicalMeasure_ID = FieldIdOf(nameof(SalesLine), "InventoryServiceAdjustmentOffsetPhysicalMeasure");
+        public static readonly int __k_InventoryServiceReservationId_ID = FieldIdOf(nameof(SalesLine), "InventoryServiceReservationId");
+        public static readonly int __k_IsSoftReservedExternally_ID = FieldIdOf(nameof(SalesLine), "IsSoftReservedExternally");
+        public static readonly int __k_ItemBOMId_ID = FieldIdOf(nameof(SalesLine), "ItemBOMId");
+        public static readonly int __k_ItemId_ID = FieldIdOf(nameof(SalesLine), "ItemId");
+        public static readonly int __k_ItemRouteId_ID = FieldIdOf(nameof(SalesLine), "ItemRouteId");
+        public static readonly int __k_LedgerDimension_ID = FieldIdOf(nameof(SalesLine), "LedgerDimension");
+        public static readonly int __k_LineAmount_ID = FieldIdOf(nameof(SalesLine), "LineAmount");
+        public static readonly int __k_LineCreationSequenceNumber_ID = FieldIdOf(nameof(SalesLine), "LineCreationSequenceNumber");
+        public static readonly int __k_LineDisc_ID = FieldIdOf(nameof(SalesLine), "LineDisc");
+        public static readonly int __k_LineNum_ID = FieldIdOf(nameof(SalesLine), "LineNum");
+        public static readonly int __k_LinePercent_ID = FieldIdOf(nameof(SalesLine), "LinePercent");
+        public static readonly int __k_MPSFullRunCTPStatus_ID = FieldIdOf(nameof(SalesLine), "MPSFullRunCTPStatus");
+        public static readonly int __k_MpsExcludeSalesLine_ID = FieldIdOf(nameof(SalesLine), "MpsExcludeSalesLine");
+        public static readonly int __k_MultiLnDisc_ID = FieldIdOf(nameof(SalesLine), "MultiLnDisc");
+        public static readonly int __k_MultiLnPercent_ID = FieldIdOf(nameof(SalesLine), "MultiLnPercent");
+        public static readonly int __k_Name_ID = FieldIdOf(nameof(SalesLine), "Name");
+        public static readonly int __k_OrderLineReference_NO_ID = FieldIdOf(nameof(SalesLine), "OrderLineReference_NO");
+        public static readonly int __k_OverDeliveryPct_ID = FieldIdOf(nameof(SalesLine), "OverDeliveryPct");
+        public static readonly int __k_OverrideSalesTax_ID = FieldIdOf(nameof(SalesLine), "OverrideSalesTax");
+        public static readonly int __k_PackingUnit_ID = FieldIdOf(nameof(SalesLine), "PackingUnit");
+        public static readonly int __k_PdsBatchAttribAutoRes_ID = FieldIdOf(nameof(SalesLine), "PdsBatchAttribAutoRes");
+        public static readonly int __k_PdsCWQty_ID = FieldIdOf(nameof(SalesLine), "PdsCWQty");
+        public static readonly int __k_PdsExcludeFromRebate_ID = FieldIdOf(nameof(SalesLine), "PdsExcludeFromRebate");
+        public static readonly int __k_PdsItemRebateGroupId_ID = FieldIdOf(nameof(SalesLine), "PdsItemRebateGroupId");
+        public static readonly int __k_PlanningPriority_ID = FieldIdOf(nameof(SalesLine), "PlanningPriority");
+        public static readonly int __k_Port_ID = FieldIdOf(nameof(SalesLine), "Port");
+        public static readonly int __k_PriceUnit_ID = FieldIdOf(nameof(SalesLine), "PriceUnit");
+        public static readonly int __k_ProjCategoryId_ID = FieldIdOf(nameof(SalesLine), "ProjCategoryId");
+        public static readonly int __k_ProjId_ID = FieldIdOf(nameof(SalesLine), "ProjId");
+        public static readonly int __k_ProjLinePropertyId_ID = FieldIdOf(nameof(SalesLine), "ProjLinePropertyId");
+        public static readonly int __k_PropertyNumber_MX_ID = FieldIdOf(nameof(SalesLine), "PropertyNumber_MX");
+        public static readonly int __k_PurchorderFormNum_ID = FieldIdOf(nameof(SalesLine), "PurchorderFormNum");
+        public static readonly int __k_ReceiptDateConfirmed_ID = FieldIdOf(nameof(SalesLine), "ReceiptDateConfirmed");
+        public static readonly int __k_ReceiptDateRequested_ID = FieldIdOf(nameof(SalesLine), "ReceiptDateRequested");
+        public static readonly int __k_Reservation_ID = FieldIdOf(nameof(SalesLine), "Reservation");
+        public static readonly int __k_SalesCategory_ID = FieldIdOf(nameof(SalesLine), "SalesCategory");
+        public static readonly int __k_SalesDeliverNow_ID = FieldIdOf(nameof(SalesLine), "SalesDeliverNow");
+        public static readonly int __k_SalesGroup_ID = FieldIdOf(nameof(SalesLine), "SalesGroup");
+        public static readonly int __k_SalesId_ID = FieldIdOf(nameof(SalesLine), "SalesId");
+        public static readonly int __k_SalesMarkup_ID = FieldIdOf(nameof(SalesLine), "SalesMarkup");
+        public static readonly int __k_SalesPrice_ID = FieldIdOf(nameof(SalesLine), "SalesPrice");
+        public static readonly int __k_SalesQty_ID = FieldIdOf(nameof(SalesLine), "SalesQty");
+        public static readonly int __k_SalesSalesOrderCreationMethod_ID = FieldIdOf(nameof(SalesLine), "SalesSalesOrderCreationMethod");
+        public static readonly int __k_SalesStatus_ID = FieldIdOf(nameof(SalesLine), "SalesStatus");
+        public static readonly int __k_SalesType_ID = FieldIdOf(nameof(SalesLine), "SalesType");
+        public static readonly int __k_SalesUnit_ID = FieldIdOf(nameof(SalesLine), "SalesUnit");
+        public static readonly int __k_ServiceOrderId_ID = FieldIdOf(nameof(SalesLine), "ServiceOrderId");
+        public static readonly int __k_ShippingDateConfirmed_ID = FieldIdOf(nameof(SalesLine), "ShippingDateConfirmed");
+        public static readonly int __k_ShippingDateRequested_ID = FieldIdOf(nameof(SalesLine), "ShippingDateRequested");
+        public static readonly int __k_StatProcId_ID = FieldIdOf(nameof(SalesLine), "StatProcId");
+        public static readonly int __k_StatTriangularDeal_ID = FieldIdOf(nameof(SalesLine), "StatTriangularDeal");
+        public static readonly int __k_StatisticValue_LT_ID = FieldIdOf(nameof(SalesLine), "StatisticValue_LT");
+        public static readonly int __k_TaxGroup_ID = FieldIdOf(nameof(SalesLine), "TaxGroup");
+        public static readonly int __k_TaxItemGroup_ID = FieldIdOf(nameof(SalesLine), "TaxItemGroup");
+        public static readonly int __k_TaxWithholdGroup_ID = FieldIdOf(nameof(SalesLine), "TaxWithholdGroup");
+        public static readonly int __k_TaxWithholdItemGroupHeading_TH_ID = FieldIdOf(nameof(SalesLine), "TaxWithholdItemGroupHeading_TH");
+        public static readonly int __k_TransactionCode_ID = FieldIdOf(nameof(SalesLine), "TransactionCode");
+        public static readonly int __k_Transport_ID = FieldIdOf(nameof(SalesLine), "Transport");
+        public static readonly int __k_UnderDeliveryPct_ID = FieldIdOf(nameof(SalesLine), "UnderDeliveryPct");
         public string SalesId { get => Get<string>(); set => Set(value); }
         public decimal LineNum { get => Get<decimal>(); set => Set(value); }
         public string InventTransId { get => Get<string>(); set => Set(value); }
@@ -32,6 +122,41 @@ namespace Dynamics.AX.Application
         public string ProjId { get => Get<string>(); set => Set(value); }
         public string CustomerLineNum { get => Get<string>(); set => Set(value); }
         public string ExternalItemId { get => Get<string>(); set => Set(value); }
+        public string dataAreaId { get => DataAreaId; set => DataAreaId = value; }
+        public string CurrencyCode { get => Get<string>(); set => Set(value); }
+        public string InventDimId { get => Get<string>(); set => Set(value); }
+        public string ProjCategoryId { get => Get<string>(); set => Set(value); }
+        public string ProjLinePropertyId { get => Get<string>(); set => Set(value); }
+        public long CreditNoteReasonCode { get => Get<long>(); set => Set(value); }
+        public long DefaultDimension { get => Get<long>(); set => Set(value); }
+        public long DeliveryPostalAddress { get => Get<long>(); set => Set(value); }
+        public long IntrastatCommodity { get => Get<long>(); set => Set(value); }
+        public long SalesCategory { get => Get<long>(); set => Set(value); }
+        public long TaxWithholdItemGroupHeading_TH { get => Get<long>(); set => Set(value); }
+        public decimal PdsCWQty { get => Get<decimal>(); set => Set(value); }
+        public NoYes StockedProduct { get => Get<NoYes>(); set => Set(value); }
+        public TradeIntegrationType IsIntegration { get => Get<TradeIntegrationType>(); set => Set(value); }
+        public LineDeliveryType LineDeliveryType { get => Get<LineDeliveryType>(); set => Set(value); }
+        public static SalesLine findInventTransId(string inventTransId, bool forUpdate = false) =>
+            Database.Find<SalesLine>(l => l.InventTransId == inventTransId, forUpdate);
+        public SalesTable salesTable(bool forUpdate = false) => SalesTable.find(SalesId, forUpdate);
+        /// <summary>Extensions the host's sales line type factory runs when a line is filled from its order.</summary>
+        public static readonly System.Collections.Generic.List<Action<SalesLine, SalesTable>> InitFromSalesTableExtensions = new System.Collections.Generic.List<Action<SalesLine, SalesTable>>();
+        /// <summary>Fills a new line from its order through the extensions installed on the line type factory.</summary>
+        public void initFromSalesTable(SalesTable salesTable)
+        {
+            foreach (var extension in InitFromSalesTableExtensions) extension(this, salesTable);
+        }
+        public InventDim inventDim() => InventDim.find(InventDimId);
+        // Sales line logic of the host that the line entity asks for; the host's bodies are not rebuilt.
+        public bool checkDelete(bool a, bool b) => true;
+        public bool canEditPdsBatchAttribAutoRes() => true;
+        public bool canEditPdsRebate() => true;
+        public long copyDimension(long dimension) => dimension;
+        public void setAddressFromProjTable(ProjTable projTable) { }
+        public void setPriceDisc(InventDim inventDim, bool searchPrice) { }
+        public void updateRetailDiscounts() { }
+        public void retailPackRetailSalesLine(RetailSalesLine retailSalesLine) { }
     }
 
     public class SalesParameters : Common
@@ -50,6 +175,7 @@ namespace Dynamics.AX.Application
 
     public class CustInvoiceJour : Common
     {
+        public override string[] MandatoryFields => new[] { "InvoiceId" };
         public static readonly int __k_InvoiceId_ID = FieldIdOf(nameof(CustInvoiceJour), nameof(InvoiceId));
         public static readonly int __k_LedgerVoucher_ID = FieldIdOf(nameof(CustInvoiceJour), nameof(LedgerVoucher));
         public string LedgerVoucher { get => Get<string>(); set => Set(value); }
@@ -62,6 +188,7 @@ namespace Dynamics.AX.Application
 
     public class CustConfirmJour : Common
     {
+        public override string[] MandatoryFields => new[] { "SalesId", "ConfirmId" };
         public static readonly int __k_SalesId_ID = FieldIdOf(nameof(CustConfirmJour), nameof(SalesId));
         public static readonly int __k_ConfirmId_ID = FieldIdOf(nameof(CustConfirmJour), nameof(ConfirmId));
         public static readonly int __k_ConfirmDate_ID = FieldIdOf(nameof(CustConfirmJour), nameof(ConfirmDate));
@@ -75,6 +202,7 @@ namespace Dynamics.AX.Application
 
     public class WHSShipmentTable : Common
     {
+        public override string[] MandatoryFields => new[] { "ShipmentId" };
         public static readonly int __k_ShipmentId_ID = FieldIdOf(nameof(WHSShipmentTable), nameof(ShipmentId));
         public static readonly int __k_LoadId_ID = FieldIdOf(nameof(WHSShipmentTable), nameof(LoadId));
         public static readonly int __k_DeliveryPostalAddress_ID = FieldIdOf(nameof(WHSShipmentTable), nameof(DeliveryPostalAddress));
@@ -129,6 +257,7 @@ namespace Dynamics.AX.Application
 
     public class PurchTable : Common
     {
+        public override string[] MandatoryFields => new[] { "PurchId" };
         public static readonly int __k_PurchId_ID = FieldIdOf(nameof(PurchTable), nameof(PurchId));
         public string PurchId { get => Get<string>(); set => Set(value); }
         public string SOLVETRAStatus { get => Get<string>(); set => Set(value); }

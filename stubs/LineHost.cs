@@ -1,0 +1,200 @@
+// Stand-in for the base application pieces that the sales order line V2 entity calls: parameters, helpers
+// and small tables of the host, each with only the members the entity calls and a plain working body.
+// Country-specific features (Brazil, retail, intrastat) are off in the stand-in's one legal entity.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public enum TradeIntegrationType { None = 0, DataEntity = 1, CDS = 2 }
+    public enum EcoResCategoryNamedHierarchyRole { None = 0, Sales = 2 }
+    public enum LineDeliveryType { OrderLine = 0, OrderLineWithMultipleDeliveries = 1, DeliveryLine = 2 }
+    public enum FieldUpdateStage { Loaded = 1 }
+
+    /// <summary>The values of the host's extensible enums that the code names.</summary>
+    public static class ExtensibleEnumValues
+    {
+        public static class TradeIntegrationType_Values
+        {
+            public const TradeIntegrationType DataEntity = TradeIntegrationType.DataEntity;
+            public const TradeIntegrationType CDS = TradeIntegrationType.CDS;
+        }
+        public static class SalesType_Values { public const SalesType Sales = SalesType.Sales; }
+        public static class EcoResCategoryNamedHierarchyRole_Values { public const EcoResCategoryNamedHierarchyRole Sales = EcoResCategoryNamedHierarchyRole.Sales; }
+    }
+
+    /// <summary>The host's standard sales order line entity, whose field ids the project's entity borrows.</summary>
+    public class SalesOrderLineV2Entity : Common
+    {
+        public static readonly int __k_SalesProductCategoryName_ID = FieldIdOf(nameof(SalesOrderLineV2Entity), "SalesProductCategoryName");
+    }
+
+    /// <summary>Data management context of a data source: whether an import runs, and the refusal of a write.</summary>
+    public static class DataEntityDataSourceRuntimeContextAppSuite_Extension
+    {
+        public static bool isEntityInDataManagementContext(Common entity) => false;
+        public static bool isFieldModified(Common record, int fieldId) => !Equals(record.getFieldValueById(fieldId), record.orig().getFieldValueById(fieldId));
+        public static void throwValidateWriteFailed(DataEntityDataSourceRuntimeContext ds) =>
+            throw XppExceptions.Throw(Global.error("Validation of data source " + ds.name() + " failed."));
+    }
+
+    /// <summary>The host's map of an entity's own delivery address fields.</summary>
+    public class TradeEntitySpecificDeliveryAddress : Common
+    {
+        private readonly Common record;
+        public TradeEntitySpecificDeliveryAddress(Common record) { this.record = record; }
+        public static Common findLogisticsPostalAddressBaseEntityDataSource() => new LogisticsPostalAddressBaseEntity();
+        public void mapSavedPostalAddressToEntity(DataEntityRuntimeContext ctx, long postalAddress) { }
+    }
+
+    /// <summary>The host's map of an entity's inventory dimension fields onto InventDim: the entity field behind each dimension.</summary>
+    public class InventInventoryDimensionEntityFieldsMapping : Common
+    {
+        private static readonly (string entityField, string dimField)[] fields =
+        {
+            ("ProductColorId", "InventColorId"), ("ProductSizeId", "InventSizeId"), ("ProductStyleId", "InventStyleId"),
+            ("ProductConfigurationId", "configId"), ("ProductVersionId", "InventVersionId"), ("ShippingSiteId", "InventSiteId"),
+            ("ShippingWarehouseId", "InventLocationId"), ("ShippingWarehouseLocationId", "wMSLocationId"),
+            ("ItemBatchNumber", "inventBatchId"), ("ItemSerialNumber", "inventSerialId"), ("InventoryStatusId", "InventStatusId"),
+        };
+        private readonly Common record;
+        public InventInventoryDimensionEntityFieldsMapping(Common record) { this.record = record; }
+
+        public void initFromInventDim(InventDim inventDim)
+        {
+            foreach (var (entityField, dimField) in fields) record.setFieldValue(entityField, inventDim.getFieldValue(dimField));
+        }
+
+        /// <summary>The id of the dimension combination the entity names, made when it does not exist yet.</summary>
+        public string resolveInventDimId()
+        {
+            var found = Database.Select<InventDim>().FirstOrDefault(d => fields.All(f =>
+                (CastHelper.ObjectToString(d.getFieldValue(f.dimField))) == CastHelper.ObjectToString(record.getFieldValue(f.entityField))));
+            if (found != null) return found.inventDimId;
+            var dim = new InventDim();
+            foreach (var (entityField, dimField) in fields) dim.setFieldValue(dimField, CastHelper.ObjectToString(record.getFieldValue(entityField)));
+            dim.inventDimId = "DIM-" + (Database.Select<InventDim>().Count() + 1);
+            dim.insert();
+            return dim.inventDimId;
+        }
+    }
+
+    public class InventModelGroup : Common
+    {
+        public string ModelGroupId { get => Get<string>(); set => Set(value); }
+        public NoYes Stocked { get => Get<NoYes>(); set => Set(value); }
+        public bool isStocked() => Stocked == NoYes.Yes;
+    }
+
+    public static class BrazilParameters { public static bool isEnabled() => false; }
+    public static class RetailParameters { public static bool isRetailEnabledAndInUse() => false; }
+    public static class SysCountryRegionCode { public static bool isLegalEntityInCountryRegion(object[] countryRegionCodes) => false; }
+    public static class SysExtensionSerializerExtensionMap { public static bool isExtensionEnabled(int tableId) => true; }
+    public static class NumberSeqRecordFieldHandler { public static void enableNumberSequenceControlForField(Common record, int fieldId, object reference) { } }
+    public static class InventParameters { public static object numRefInventTransId() => "InventTransId"; }
+    public static class ProjLinePropertySetup { public static string findLinePropertyId(string projId, string categoryId) => string.Empty; }
+    public static class ProjValProjCategorySetUp { public static bool checkProjCategory(string projId, string categoryId) => true; }
+    public static class SysComputedColumn { public static string returnLiteral(object value) => Convert.ToInt64(value).ToString(); }
+
+    public class CustParameters : Common
+    {
+        public NoYes IsTotalsCalculationAutomatic { get => Get<NoYes>(); set => Set(value); }
+        public static CustParameters find() => Database.Find<CustParameters>(p => true);
+    }
+
+    public class IntrastatParameters : Common
+    {
+        public long CommodityHierarchy { get => Get<long>(); set => Set(value); }
+        public static IntrastatParameters find() => Database.Find<IntrastatParameters>(p => true);
+    }
+
+    public class CustTable : Common
+    {
+        public string AccountNum { get => Get<string>(); set => Set(value); }
+        public long Party { get => Get<long>(); set => Set(value); }
+    }
+
+    public class FiscalEstablishment_BR : Common
+    {
+        public string FiscalEstablishmentId { get => Get<string>(); set => Set(value); }
+    }
+
+    public class InventSite : Common
+    {
+        public string SiteId { get => Get<string>(); set => Set(value); }
+        public string FiscalEstablishment { get => Get<string>(); set => Set(value); }
+        public static InventSite find(string siteId) => Database.Find<InventSite>(s => s.SiteId == siteId);
+        public FiscalEstablishment_BR fiscalEstablishment() => Database.Find<FiscalEstablishment_BR>(f => f.FiscalEstablishmentId == FiscalEstablishment);
+    }
+
+    public class ProjTable : Common
+    {
+        public string ProjId { get => Get<string>(); set => Set(value); }
+        public string CurrencyId { get => Get<string>(); set => Set(value); }
+        public static ProjTable find(string projId) => Database.Find<ProjTable>(p => p.ProjId == projId);
+        public string currencyId() => CurrencyId;
+    }
+
+    public class RetailSalesTable : Common
+    {
+        public string SalesId { get => Get<string>(); set => Set(value); }
+        public long RetailChannel { get => Get<long>(); set => Set(value); }
+        public static RetailSalesTable find(string salesId) => Database.Find<RetailSalesTable>(r => r.SalesId == salesId);
+    }
+
+    public class EcoResProductCategory : Common
+    {
+        public string ItemId { get => Get<string>(); set => Set(value); }
+        public long Category { get => Get<long>(); set => Set(value); }
+        public EcoResCategoryNamedHierarchyRole Role { get => Get<EcoResCategoryNamedHierarchyRole>(); set => Set(value); }
+        public static EcoResProductCategory findByItemIdCategoryHierarchyRole(string itemId, EcoResCategoryNamedHierarchyRole role) =>
+            Database.Find<EcoResProductCategory>(c => c.ItemId == itemId && c.Role == role);
+    }
+
+    public class DimensionSetEntity : Common
+    {
+        public string DisplayValue { get => Get<string>(); set => Set(value); }
+        public static DimensionSetEntity find(long recId) => Database.Find<DimensionSetEntity>(d => d.RecId == recId);
+    }
+
+    /// <summary>A product configuration category: an EcoResCategory of the configurator's kind.</summary>
+    public class PCClass : EcoResCategory { }
+
+    public static class LogisticsPostalAddressBaseEntityChangeTrackingHelper
+    {
+        public static QueryBuildDataSource addPostalAddressBasedOnAddressRecIdLink(QueryBuildDataSource parent, int addressFieldId)
+        {
+            var ds = parent.addDataSource(TableIds.Table(nameof(LogisticsPostalAddressBaseEntity)));
+            ds.addLink(addressFieldId, TableIds.Field(TableIds.Table(nameof(LogisticsPostalAddressBaseEntity)), "AddressRecId"));
+            return ds;
+        }
+    }
+
+    /// <summary>The host's X++ Set: distinct values of one type.</summary>
+    public class Set : XppObjectBase
+    {
+        private readonly HashSet<object> values = new HashSet<object>();
+        public Set(Types type) { }
+        public bool add(object value) => values.Add(value);
+        public bool @in(object value) => values.Contains(value);
+        public int elements() => values.Count;
+    }
+
+    /// <summary>The sales order form's delivery schedule: keeps a line's delivery lines in step with it.</summary>
+    public class SalesTableForm_DeliverySchedule : XppObjectBase
+    {
+        public SalesTableForm_DeliverySchedule(Common salesLine) { }
+        public void deliveryLinesSync(SalesLine salesLine, bool showInfo) { }
+    }
+
+    /// <summary>The retail order creation context: says how an order is being created while it is open.</summary>
+    public class RetailSalesOrderCreationContext : XppObjectBase, IDisposable
+    {
+        public static RetailSalesOrderCreationContext construct() => new RetailSalesOrderCreationContext();
+        public bool parmDataImporting(bool value) => value;
+        public bool parmIsInDataManagementContext(bool value) => value;
+        public void Dispose() { }
+    }
+}
