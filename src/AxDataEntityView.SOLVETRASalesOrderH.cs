@@ -19,7 +19,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Collections.Generic;
 
-    [Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
@@ -27,7 +26,7 @@ namespace Dynamics.AX.Application
         /// post handler can substitute a different TableExtension, and the value it leaves in parms
         /// is what the caller gets.
         /// </summary>
-        public TableExtension getExtension()
+        public TableExtension getExtensionCore()
         {
             XppPrePostArgs parms = default(XppPrePostArgs);
             // Tracks whether a publisher scope was actually entered, so the finally block leaves
@@ -728,7 +727,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.localFunc_updateEntityDataSource(_entityCtx, _dataSourceCtx);
+            return this.updateEntityDataSourceInner(_entityCtx, _dataSourceCtx);
         }
     }
 }

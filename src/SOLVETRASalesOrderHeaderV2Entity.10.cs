@@ -19,15 +19,14 @@ namespace Dynamics.AX.Application
     /// Derives from the runtime's Common record base and is marked Serializable so instances can go
     /// through .NET serialization; the nested persister below carries the delete walk.
     /// </summary>
-    [global::System.Serializable]
-    public class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
+    public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
         /// Private, so only SOLVETRASalesOrderHeaderV2Entity can reach it; it overrides
         /// deleteDataSources and calls the inherited preSaveDataSource, saveDataSource and
         /// postSaveDataSource hooks for each source.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Returns true only when every step ran and SalesTable saved, and returns false at the

@@ -12,7 +12,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [System.Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
@@ -21,7 +20,7 @@ namespace Dynamics.AX.Application
         /// below: mapEntityFieldToDataSourceField and mapToDataSourceExtensions. Its one method
         /// targets the SalesTable data source.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Nothing is returned, so any effect of the mapping lands on the _salesTable buffer

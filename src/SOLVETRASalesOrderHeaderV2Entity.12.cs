@@ -14,14 +14,13 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    [Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
         /// Nested in the entity so that it can read the entity's field-ID constants; every method
         /// here is private and follows the same map, extend, reset sequence.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Maps the credit note reason code onto the reason reference buffer. When the

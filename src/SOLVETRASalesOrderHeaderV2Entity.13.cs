@@ -14,7 +14,6 @@ namespace Dynamics.AX.Application
     using global::Dynamics.AX.Application;
     using global::Microsoft.Dynamics.Ax.Xpp;
     
-    [global::System.Serializable()]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
@@ -22,7 +21,7 @@ namespace Dynamics.AX.Application
         /// mapEntityFieldToDataSourceField and mapToDataSourceExtensions; its methods only fill the
         /// target record passed in and write nothing to the database themselves.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Fills the default invoice address record from the invoice address fields of the

@@ -11,7 +11,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -18,15 +18,14 @@ namespace Dynamics.AX.Application
     /// The entity class is serializable and derives from Common, the X++ base type for table and
     /// entity buffers; its only shown member is the nested persister below.
     /// </summary>
-    [global::System.Serializable()]
-    public class SOLVETRASalesOrderHeaderV2Entity : Common
+    public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
         /// Private and nested, so only the entity class can name it. It inherits from
         /// SysDataEntityPersister, which supplies mapDataSourceFieldToEntityField and
         /// mapFromDataSourceExtensions, since both are called on this but not declared here.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// The DS1 suffix ties this method to one data source of the entity. _salesTable is

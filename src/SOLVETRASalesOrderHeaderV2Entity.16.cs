@@ -19,14 +19,13 @@ namespace Dynamics.AX.Application
 	/// persister below. It derives from Common, and the Serializable attribute lets the runtime's
 	/// serializer handle its instances.
 	/// </summary>
-	[global::System.Serializable]
-	public class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
+	public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
 	{
 		/// <summary>
 		/// Holds the mapping methods DS10 through DS16, one per source record type. Each takes the
 		/// runtime context of that data source, the source record, and the entity record to fill.
 		/// </summary>
-		private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+		private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
 		{
 			/// <summary>
 			/// Handles the ExportSalesOrder source. Unlike the other methods it assigns no field

@@ -16,7 +16,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
     
-    [global::System.Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -24,7 +23,7 @@ namespace Dynamics.AX.Application
         /// SOLVETRASalesOrderHeaderV2Entity can create or call it; every method below writes into
         /// the entity buffer it is handed rather than keeping fields of its own.
         /// </summary>
-        private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Copies six monetary totals from a SalesOrderTotals record onto the header entity,

@@ -22,7 +22,6 @@ namespace Dynamics.AX.Application
     using global::System.Runtime.InteropServices;
     using global::System.Security.Permissions;
 
-    [global::System.Serializable()]
     public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

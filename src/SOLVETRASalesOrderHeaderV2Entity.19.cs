@@ -19,7 +19,6 @@ namespace Dynamics.AX.Application
 	using global::Microsoft.Dynamics.Ax.Xpp;
 	using global::Microsoft.Dynamics.AX.XppExecutionTraces;
 	
-	[global::System.Serializable]
 	public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
 	{
 		private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister

@@ -17,7 +17,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The class contains the declaration for the object class and the field methods for the SOLVETRASalesOrderHeaderV2Entity entity.
     /// </summary>
-    [Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>

@@ -10,7 +10,6 @@ namespace Dynamics.AX.Application
 {
     using System;
 
-    [Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -18,7 +17,7 @@ namespace Dynamics.AX.Application
         /// protected virtual, so a derived persister can override the test for one data source
         /// without touching the others.
         /// </summary>
-        private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Tests the source named "SalesTable_W" against three entity fields: the two entry
@@ -27,8 +26,8 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS6([System.Runtime.InteropServices.In]
             global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [System.Runtime.InteropServices.In]
-            string disabledConfigKey, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)]
-            bool ignoreDisabledConfigKey)
+            string disabledConfigKey = null, [System.Runtime.InteropServices.In]
+            bool ignoreDisabledConfigKey = true)
             {
                 // Every method here starts with this same guard. When the flag is true, the
                 // caller's key is replaced by null before it reaches the extension check, so only
@@ -66,8 +65,8 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS7([System.Runtime.InteropServices.In]
             global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [System.Runtime.InteropServices.In]
-            string disabledConfigKey, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)]
-            bool ignoreDisabledConfigKey)
+            string disabledConfigKey = null, [System.Runtime.InteropServices.In]
+            bool ignoreDisabledConfigKey = true)
             {
                 if (ignoreDisabledConfigKey)
                 {
@@ -97,8 +96,8 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS8([System.Runtime.InteropServices.In]
             global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [System.Runtime.InteropServices.In]
-            string disabledConfigKey, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)]
-            bool ignoreDisabledConfigKey)
+            string disabledConfigKey = null, [System.Runtime.InteropServices.In]
+            bool ignoreDisabledConfigKey = true)
             {
                 if (ignoreDisabledConfigKey)
                 {
@@ -132,8 +131,8 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS9([System.Runtime.InteropServices.In]
             global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [System.Runtime.InteropServices.In]
-            string disabledConfigKey, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)]
-            bool ignoreDisabledConfigKey)
+            string disabledConfigKey = null, [System.Runtime.InteropServices.In]
+            bool ignoreDisabledConfigKey = true)
             {
                 if (ignoreDisabledConfigKey)
                 {
@@ -161,8 +160,8 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS10([System.Runtime.InteropServices.In]
             global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [System.Runtime.InteropServices.In]
-            string disabledConfigKey, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)]
-            bool ignoreDisabledConfigKey)
+            string disabledConfigKey = null, [System.Runtime.InteropServices.In]
+            bool ignoreDisabledConfigKey = true)
             {
                 // The key is still cleared here, since the extension check is the only work this
                 // method does.
@@ -186,8 +185,8 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS11([System.Runtime.InteropServices.In]
             global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [System.Runtime.InteropServices.In]
-            string disabledConfigKey, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)]
-            bool ignoreDisabledConfigKey)
+            string disabledConfigKey = null, [System.Runtime.InteropServices.In]
+            bool ignoreDisabledConfigKey = true)
             {
                 if (ignoreDisabledConfigKey)
                 {
@@ -217,8 +216,8 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS12([System.Runtime.InteropServices.In]
             global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [System.Runtime.InteropServices.In]
-            string disabledConfigKey, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)]
-            bool ignoreDisabledConfigKey)
+            string disabledConfigKey = null, [System.Runtime.InteropServices.In]
+            bool ignoreDisabledConfigKey = true)
             {
                 if (ignoreDisabledConfigKey)
                 {
@@ -246,8 +245,8 @@ namespace Dynamics.AX.Application
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS13([System.Runtime.InteropServices.In]
             global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [System.Runtime.InteropServices.In]
-            string disabledConfigKey, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)]
-            bool ignoreDisabledConfigKey)
+            string disabledConfigKey = null, [System.Runtime.InteropServices.In]
+            bool ignoreDisabledConfigKey = true)
             {
                 if (ignoreDisabledConfigKey)
                 {

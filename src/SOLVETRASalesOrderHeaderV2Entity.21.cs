@@ -15,7 +15,6 @@ using global::Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-	[Serializable]
 	public partial class SOLVETRASalesOrderHeaderV2Entity : Common
 	{
 		private partial class __Persister__ : SysDataEntityPersister

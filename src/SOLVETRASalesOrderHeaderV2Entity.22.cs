@@ -13,14 +13,13 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
         /// The class is private and nested, so only the entity class can reach it, and it takes the
         /// checking helpers it calls through this from SysDataEntityPersister.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Takes the entity record and the SalesTable buffer for the same row, plus the entity

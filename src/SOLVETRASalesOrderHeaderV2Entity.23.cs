@@ -20,7 +20,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// DataEntityView generated from DataEntityViewMetadata 'SOLVETRASalesOrderHeaderV2Entity'.
     /// </summary>
-    [global::System.Serializable()]
     public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -28,7 +27,7 @@ namespace Dynamics.AX.Application
         /// validateDataSourceExtensions through this. The class is neither partial nor given those
         /// methods here, so both come from the SysDataEntityPersister base.
         /// </summary>
-        private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// These 21 codes are shared by both entry-certificate checks in

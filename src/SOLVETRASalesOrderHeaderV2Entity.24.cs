@@ -22,14 +22,13 @@ namespace Dynamics.AX.Application
     /// The entity row class; only its private persister is shown here, and the persister receives
     /// an instance of it as the row to check.
     /// </summary>
-    [Serializable()]
-    public class SOLVETRASalesOrderHeaderV2Entity : Common
+    public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
         /// Derives from SysDataEntityPersister, which supplies validateMappedDataSourceField and
         /// validateDataSourceExtensions, the two calls this persister relies on.
         /// </summary>
-        private class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Takes the entity row and the postal address row read for the same data source, along

@@ -13,7 +13,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
-[global::System.Serializable]
 public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
 {
     /// <summary>
@@ -21,7 +20,7 @@ public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynami
     /// validateMappedDataSourceField and validateDataSourceExtensions calls below come from
     /// SysDataEntityPersister or its ancestors, since this class declares neither.
     /// </summary>
-    private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+    private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
     {
         #pragma warning disable 108
         /// <summary>

@@ -14,7 +14,7 @@ using global::Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [global::System.Serializable]    public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common 
+    public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common 
     {
         private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {

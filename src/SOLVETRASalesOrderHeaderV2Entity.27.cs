@@ -27,15 +27,14 @@ namespace Dynamics.AX.Application
     /// Marks the entity class as serializable for .NET runtime serialization; the nested persister
     /// below declares no fields of its own, so it adds no state to serialize.
     /// </summary>
-    [global::System.Serializable]
-    public class SOLVETRASalesOrderHeaderV2Entity : Common
+    public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
         /// Private and nested, so only the entity class can reach it; every method shown relies on
         /// mapEntityFieldToDataSourceField and mapToMatchingRecordExtensions, which come from the
         /// SysDataEntityPersister base because they are not declared here.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Handles the direct debit mandate data source by pairing only its MandateReference

@@ -22,8 +22,7 @@ using System.Runtime.InteropServices;
     /// The entity class is serializable and derives from Common. The mapping methods live in the
     /// private nested type below, so they can be reached only from within this class.
     /// </summary>
-    [global::System.Serializable]
-    public class SOLVETRASalesOrderHeaderV2Entity : Common
+    public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
         /// Every method in this nested type follows the same shape. A try block writes an entry
@@ -31,7 +30,7 @@ using System.Runtime.InteropServices;
         /// the same method name and number, so the exit event is recorded even when a mapping call
         /// throws.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// DS17 works on order totals: six amount fields, then the extension hook, then

@@ -13,7 +13,6 @@ using System;
 using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
-    [Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -11,7 +11,6 @@ using global::Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-[global::System.Serializable]
 public partial class SOLVETRASalesOrderHeaderV2Entity : Common
 {
   private partial class __Persister__ : SysDataEntityPersister

@@ -14,7 +14,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using global::Dynamics.AX.Application;
     
     
-    [System.Serializable()]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         public partial class SOLVETRASalesOrderHeaderV2EntityDebuggerProxy

@@ -11,7 +11,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     
     
-    [System.Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         public partial class SOLVETRASalesOrderHeaderV2EntityDebuggerProxy

@@ -15,7 +15,6 @@ using System.Diagnostics;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
-	[Serializable]
 	public partial class SOLVETRASalesOrderHeaderV2Entity : Common
 	{
 		

@@ -21,14 +21,13 @@ namespace Dynamics.AX.Application
     /// Entity record type; its field ids such as __k_DirectDebitMandate_ID are the keys the
     /// persister passes to skipDataSourceValidateField.
     /// </summary>
-    [Serializable]
-    public class SOLVETRASalesOrderHeaderV2Entity : Common
+    public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
         /// Save-time helper for the entity. Its methods share no instance state and work only
         /// through the runtime contexts and buffers passed in.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Turns a Common buffer from a runtime context into the requested table type, so

@@ -23,15 +23,14 @@ namespace Dynamics.AX.Application
     /// Table-buffer type for the entity; because it derives from Common, the persister can cast the
     /// entity record returned by GetMapTable to it.
     /// </summary>
-    [global::System.Serializable()]
-    public class SOLVETRASalesOrderHeaderV2Entity : Common
+    public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
         /// Runs per-data-source save steps for the entity; every method wraps its body in
         /// try/finally so the exit trace is written on a normal return, an early return and a
         /// thrown exception alike.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Copies the parent order's SalesId into the transport sales record and then validates
@@ -286,7 +285,7 @@ namespace Dynamics.AX.Application
                 {
                     XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/Landavio/bin/GeneratedXppSource/DataEntityView_SOLVETRASalesOrderHeaderV2Entity+__Persister__.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity+__Persister__::isAnyFieldSet_DS12", 496u);
 
-                    if (_bankConstantSymbol.isFieldSet(BankConstantSymbol.__k_ConstantSymbol_ID))
+                    if (_bankConstantSymbol.isFieldSet(global::Dynamics.AX.Application.BankConstantSymbol.__k_ConstantSymbol_ID))
                     {
                         return true;
                     }

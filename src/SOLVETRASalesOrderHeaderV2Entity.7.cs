@@ -16,14 +16,13 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [System.Serializable()]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
         /// Persister steps for three data sources of the entity; the class declares no fields, so
         /// all state passes through the parameters and the buffers held by the runtime contexts.
         /// </summary>
-        class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Turns a context buffer into a usable typed table: a real table buffer is mapped with

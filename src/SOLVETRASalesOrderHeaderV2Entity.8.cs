@@ -15,14 +15,13 @@ namespace Dynamics.AX.Application
     using System;
     using System.Runtime.InteropServices;
 
-    [Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
         /// Each method here wraps its body in enter and exit trace events using try/finally, so the
         /// exit event is written even when the method returns early or throws.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Points the BaseDocument_IT record at the current sales order through RefRecId and

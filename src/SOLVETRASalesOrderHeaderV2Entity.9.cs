@@ -15,7 +15,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using System;
 
-    [Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

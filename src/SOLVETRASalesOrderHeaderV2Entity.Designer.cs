@@ -2,13 +2,12 @@ namespace Dynamics.AX.Application
 {
     
     
-    [global::System.Serializable()]
     public partial class SOLVETRASalesOrderHeaderV2Entity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
-      private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+      private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
           [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-          protected virtual bool isAnyMappedDataSourceFieldSet_DS1([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool @as)
+          protected virtual bool isAnyMappedDataSourceFieldSet_DS1([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool @as = true)
           {
             unchecked
             {
@@ -210,7 +209,7 @@ namespace Dynamics.AX.Application
           }
 
           [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-          protected virtual bool isAnyMappedDataSourceFieldSet_DS2([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool @as)
+          protected virtual bool isAnyMappedDataSourceFieldSet_DS2([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool @as = true)
           {
             unchecked
             {
@@ -244,7 +243,7 @@ namespace Dynamics.AX.Application
           }
 
           [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-          protected virtual bool isAnyMappedDataSourceFieldSet_DS3([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool @as)
+          protected virtual bool isAnyMappedDataSourceFieldSet_DS3([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool @as = true)
           {
             unchecked
             {
@@ -278,7 +277,7 @@ namespace Dynamics.AX.Application
           }
 
           [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-          protected virtual bool isAnyMappedDataSourceFieldSet_DS4([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool @as)
+          protected virtual bool isAnyMappedDataSourceFieldSet_DS4([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool @as = true)
           {
             unchecked
             {

@@ -17,7 +17,6 @@ namespace Dynamics.AX.Application
     
     
     
-    [Serializable]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
         /// <summary>
@@ -26,7 +25,7 @@ namespace Dynamics.AX.Application
         /// here is protected virtual so a further subclass can override a single data source's test
         /// without touching the rest.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Reports whether the fiscal document operation type field or any extension field of
@@ -34,7 +33,7 @@ namespace Dynamics.AX.Application
             /// the EditorBrowsable attribute but callable by derived persisters.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS14([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS14([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
                 
                 #region Method variables...
@@ -110,7 +109,7 @@ namespace Dynamics.AX.Application
             /// "FiscalDocumentType_BR" data source.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS15([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS15([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
                 
                 #region Method variables...
@@ -170,7 +169,7 @@ namespace Dynamics.AX.Application
             /// back to the "CustDefaultInvoiceAddress" extension fields if none is set.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS16([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS16([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
                 
                 #region Method variables...
@@ -339,7 +338,7 @@ namespace Dynamics.AX.Application
             /// "SalesOrderTotals" extension fields.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS17([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS17([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
                 
                 #region Method variables...
@@ -426,7 +425,7 @@ namespace Dynamics.AX.Application
             /// the "TransportationDocument" extension fields.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS18([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS18([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
                 
                 #region Method variables...
@@ -485,7 +484,7 @@ namespace Dynamics.AX.Application
             /// "BaseDocument_IT" extension fields.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS19([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS19([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
                 
                 #region Method variables...
@@ -583,7 +582,7 @@ namespace Dynamics.AX.Application
             /// extension fields; the literal must match the data source name exactly as spelled.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS20([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS20([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
                 
                 #region Method variables...
@@ -641,7 +640,7 @@ namespace Dynamics.AX.Application
             /// isAnyMappedDataSourceFieldSet_DS20, so each has its own answer.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS21([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS21([In] SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
                 
                 #region Method variables...

@@ -11,7 +11,6 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [global::System.SerializableAttribute()]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common 
     {
         #region PROXY

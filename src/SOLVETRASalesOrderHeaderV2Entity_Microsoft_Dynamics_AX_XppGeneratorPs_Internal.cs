@@ -21,7 +21,6 @@ using Microsoft.Dynamics.ApplicationPlatform.FeatureExposure.Attribute;
 
 namespace Dynamics.AX.Application
 {
-    [global::System.Serializable()]
     public partial class SOLVETRASalesOrderHeaderV2Entity
         : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
@@ -32,7 +31,7 @@ namespace Dynamics.AX.Application
         /// state of their own, so they can run in any order relative to each other. The runtime
         /// contexts passed in carry the operation that every field copy is told about.
         /// </summary>
-        private class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
             /// <summary>
             /// Fills the mandate buffer from the entity, copying only the DirectDebitMandateId

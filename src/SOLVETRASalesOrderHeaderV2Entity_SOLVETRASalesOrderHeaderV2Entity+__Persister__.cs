@@ -13,7 +13,6 @@ namespace Dynamics.AX.Application
     using global::Microsoft.Dynamics.Ax.Xpp;
     using global::Microsoft.Dynamics.Ax.Xpp.Reflection;
 
-    [global::System.Serializable()]
     public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
 
@@ -22,7 +21,7 @@ namespace Dynamics.AX.Application
         /// both the field-by-ID copy and the extension dispatch, so each method here only chooses
         /// which source field lands in which header field.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
 
             /// <summary>

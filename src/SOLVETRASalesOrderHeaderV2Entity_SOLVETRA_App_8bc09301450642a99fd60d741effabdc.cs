@@ -17,7 +17,6 @@ namespace Dynamics.AX.Application
 	using global::Microsoft.Dynamics.Ax.Xpp;
 	using global::Microsoft.Dynamics.AX.XppExecutionTraces;
 
-	[Serializable]
 	public partial class SOLVETRASalesOrderHeaderV2Entity : Common
 	{
 		/// <summary>
@@ -31,7 +30,7 @@ namespace Dynamics.AX.Application
 		/// delivery party is taken from the ordering customer rather than from any delivery address
 		/// field.
 		/// </summary>
-		public long deliveryAddressPartyRecId()
+		public long deliveryAddressPartyRecIdInner()
 		{
 			XppPrePostArgs        postArgs = default;
 			bool                  inPublisherScope = false;
@@ -583,7 +582,7 @@ namespace Dynamics.AX.Application
 						// BankConstantSymbol is nested under SalesTableSymbol, not under the
 						// order, because the link runs through the symbol row's BankConstantSymbol
 						// field.
-						qbsBankConstSymbol = qbsSymbol.addDataSource(BankConstantSymbol.__k_BankConstantSymbolId);
+						qbsBankConstSymbol = qbsSymbol.addDataSource(global::Dynamics.AX.Application.BankConstantSymbol.__k_BankConstantSymbolId);
 						qbsBankConstSymbol.joinMode((int)JoinMode.InnerJoin);
 						qbsBankConstSymbol.addLink(SalesTableSymbol.__k_BankConstantSymbol_ID, RecIdFieldId);
 					}

@@ -9,7 +9,6 @@ using Microsoft.Dynamics.AX.Xpp.Constants;
 using Microsoft.Dynamics.AX.Xpp.Holders;
 namespace Dynamics.AX.Application
 {
-    [Serializable]
     [SysEntityMetadataAttribute]
     [DataContractAttribute]
     [GeneratedCodeAttribute("XppToCSharpCodeTranslator", "1.0")]
@@ -17,9 +16,9 @@ namespace Dynamics.AX.Application
     [SharedClassAttribute]
     [SysOperationContractProcessingAttribute(SysOperationContractProcessingMode.None)]
     [SysImmutableTypeAttribute(SysImmutableTypeTarget.Api)]
-    public class SOLVETRASalesOrderHeaderV2Entity : Common
+    public partial class SOLVETRASalesOrderHeaderV2Entity : Common
     {
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             [SourceLocationAttribute("\\Classes\\SOLVETRASalesOrderHeaderV2Entity\\DataEntityView_SOLVETRASalesOrderHeaderV2Entity.xpp"
             , 4169u)]
@@ -101,7 +100,7 @@ namespace Dynamics.AX.Application
                 , 4184u);
                 #endregion 
                 this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _bankConstantSymbol
-                    , BankConstantSymbol.__k_ConstantSymbol_ID, _matchingRecord, BankConstantSymbol.__k_ConstantSymbol_ID
+                    , global::Dynamics.AX.Application.BankConstantSymbol.__k_ConstantSymbol_ID, _matchingRecord, global::Dynamics.AX.Application.BankConstantSymbol.__k_ConstantSymbol_ID
                     , FlushingStrategy.Immediate);
                 this.mapToMatchingRecordExtensions(_dataSourceCtx, "SOLVETRASalesOrderHeaderV2Entity", 
                     _bankConstantSymbol, _matchingRecord);

@@ -65,6 +65,7 @@ public static class Host
     private static Common Record(string table, JsonElement fields)
     {
         var record = (Common)Activator.CreateInstance(TableType(table));
+        record.initValue();
         foreach (var field in fields.EnumerateObject()) record.setFieldValue(field.Name, Value(field.Value));
         return record;
     }
@@ -101,7 +102,7 @@ public static class Host
     /// each an object with "entity", "operation" (insert, update or delete), "fields" and, to change a
     /// record written earlier in the file as it now stands, "key": the field values it is found by.
     /// </summary>
-    public static void WriteEntities(string jsonFile)
+    public static List<Common> WriteEntities(string jsonFile)
     {
         var written = new List<Common>();
         using var document = JsonDocument.Parse(File.ReadAllText(jsonFile));
@@ -125,6 +126,7 @@ public static class Host
             }
             written.Add(record);
         }
+        return written;
     }
 
     private static object Value(JsonElement value) => value.ValueKind switch

@@ -1,6 +1,7 @@
 // The start: does the host's part for each job, one command a job, and prints what the job returns.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Dynamics.AX.Application;
 
 public static class Program
@@ -47,6 +48,13 @@ public static class Program
         {
             FeatureStateProvider.setEnabled(SOLVETRASalesEnforceConcurrentDeletesFlight.instance(), args[0] == "on");
             foreach (var line in Host.DeleteStagingRowsTwice()) Console.WriteLine(line);
+            return 0;
+        },
+        ["header-defaults"] = args =>
+        {
+            Host.Seed(args[0]);
+            foreach (var header in Host.WriteEntities(args[1]).OfType<SOLVETRASalesOrderHeaderV2Entity>().Distinct())
+                Console.WriteLine($"{header.SalesOrderNumber} DeliveryModeCode={header.DeliveryModeCode} DeliveryAddressDescription={header.DeliveryAddressDescription}");
             return 0;
         },
         ["entity-write"] = args =>

@@ -79,7 +79,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
-        public static string FieldName(int fieldId) { lock (fields) return fieldNames.TryGetValue(fieldId, out var name) ? name : throw new XppException("Unknown field id " + fieldId); }
+        /// <summary>The kernel's own fields, which every table has under the same id.</summary>
+        private static readonly Dictionary<int, string> systemFields = new Dictionary<int, string> { [65534] = "RecId", [61448] = "DataAreaId", [61444] = "CreatedDateTime" };
+
+        public static string FieldName(int fieldId)
+        {
+            if (systemFields.TryGetValue(fieldId, out var system)) return system;
+            lock (fields) return fieldNames.TryGetValue(fieldId, out var name) ? name : throw new XppException("Unknown field id " + fieldId);
+        }
     }
 
 
@@ -124,7 +131,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>Puts a value the database computes into the record as read, not as given by the caller.</summary>
         public void readComputedColumn(string name, object value) { setFieldValue(name, value); original[name] = values[name]; fieldsSet.Remove(name); }
         /// <summary>The fields given a value that differs from the one read or last written.</summary>
-        internal int[] modifiedFieldIds() => fieldsSet.Where(f => !Equals(values.TryGetValue(f, out var v) ? v : null, original.TryGetValue(f, out var o) ? o : null))
+        public int[] modifiedFieldIds() => fieldsSet.Where(f => !Equals(values.TryGetValue(f, out var v) ? v : null, original.TryGetValue(f, out var o) ? o : null))
             .Select(f => TableIds.Field(__tablehandle(), f)).ToArray();
         /// <summary>After a write the record reads as stored: what it holds is its original, and no field counts as newly set.</summary>
         internal void markSaved() { original = new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase); fieldsSet.Clear(); }
@@ -224,6 +231,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual bool insertEntityDataSource(global::Dynamics.AX.Application.DataEntityRuntimeContext ctx, global::Dynamics.AX.Application.DataEntityDataSourceRuntimeContext ds) { ds.getBuffer().insert(); return true; }
         public virtual bool updateEntityDataSource(global::Dynamics.AX.Application.DataEntityRuntimeContext ctx, global::Dynamics.AX.Application.DataEntityDataSourceRuntimeContext ds) { ds.getBuffer().update(); return true; }
         public virtual bool HasOverridenInsertMethod() => false;
+        public virtual TableExtension getExtension() => null;
+        /// <summary>The fields a record defaults, each with the fields its default depends on; none by default.</summary>
+        public virtual object[] getDefaultingDependencies() => Array.Empty<object>();
+        public virtual void defaultField(int fieldId) => Defaultfield(fieldId);
+        public void Defaultfield(int fieldId) { }
         public virtual bool HasOverridenUpdateMethod() => false;
 
         // Methods of the host's sales order line entity that the project's line entity overrides; the host's bodies are not rebuilt.
@@ -250,6 +262,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void doInsert()
         {
             if (RecId == 0) RecId = Database.NewRecId();
+            if (!values.ContainsKey("CreatedDateTime")) values["CreatedDateTime"] = DateTime.UtcNow;
             var rows = Database.Rows(TableName);
             lock (rows) rows.Add(new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase));
             original = new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase);
@@ -280,7 +293,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void write() { if (RecId == 0) insert(); else update(); }
 
         public override string ToString() =>
-            TableName + " {" + string.Join(", ", values.Where(kv => kv.Value != null && !(kv.Value is string s && s.Length == 0))
+            TableName + " {" + string.Join(", ", values.Where(kv => kv.Value != null && !(kv.Value is string s && s.Length == 0) && kv.Key != "CreatedDateTime")
                 .OrderBy(kv => kv.Key).Select(kv => kv.Key + "=" + kv.Value)) + "}";
     }
 }

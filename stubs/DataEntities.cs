@@ -9,7 +9,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public enum DataEntityDatabaseOperation { Unknown = 0, None = 0, Insert = 1, Create = 1, Update = 2, Delete = 3 }
+    public enum DataEntityDatabaseOperation { Unknown = 0, None = 0, NoneToBeSaved = 0, Insert = 1, Create = 1, Update = 2, Delete = 3 }
 
     /// <summary>One data source of an entity during a write: its buffer and what is done to it.</summary>
     public class DataEntityDataSourceRuntimeContext : XppObjectBase
@@ -38,6 +38,8 @@ namespace Dynamics.AX.Application
         public void setDataSaved(bool value) => saved = value;
         /// <summary>Whether the persister has looked for an existing record matching this source's key.</summary>
         public bool conflictDetectionInvoked() => conflictDetected;
+        /// <summary>Forgets which fields of the buffer were given values.</summary>
+        public void setAllFieldStatesToNotSet() => buffer?.markSaved();
         internal bool conflictDetected;
     }
 
@@ -61,6 +63,8 @@ namespace Dynamics.AX.Application
         public DataEntityDatabaseOperation getDatabaseOperation() => operation;
         public Common getEntityRecord() => entity;
         public void setCustomProperty(string name, object value) => customProperties[name] = value;
+        /// <summary>The existing record matching a data source's key, found as the persister finds it.</summary>
+        public Common detectConflictForDatasource(DataEntityDataSourceRuntimeContext ds) { ds.conflictDetected = true; return entity.findEntityDataSource(this, ds); }
         public object getCustomProperty(string name) => customProperties.TryGetValue(name, out var v) ? v : null;
 
         /// <summary>The data source of that name, or null when the entity has none.</summary>
@@ -96,6 +100,11 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
+                    foreach (object[] pair in entity.getDefaultingDependencies())
+                    {
+                        int target = Convert.ToInt32(pair[0]);
+                        if (!entity.isFieldSet(target) && ((object[])pair[1]).Any(d => entity.isFieldSet(Convert.ToInt32(d)))) entity.defaultField(target);
+                    }
                     if (!entity.modifiedFieldIds().All(entity.validateField) || !entity.validateWrite()) throw XppExceptions.Throw(Global.error("The entity cannot be saved."));
                     mapEntityToDataSources(ctx);
                     if (!saveDataSources(ctx)) throw XppExceptions.Throw(Global.error("The entity could not be saved."));
@@ -179,10 +188,18 @@ namespace Dynamics.AX.Application
         protected bool preSaveDataSource(DataEntityRuntimeContext ctx, string name) => true;
         protected void postSaveDataSource() { }
 
-        /// <summary>Validates and writes one data source as its operation says; a source already saved is left alone.</summary>
+        /// <summary>
+        /// Validates and writes one data source as its operation says; a source already saved is left alone, and a new
+        /// record of an optional source that the entity gave no value for is not written.
+        /// </summary>
         protected bool saveDataSource(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds)
         {
             if (ds.getDataSaved()) return true;
+            if (ds.getDatabaseOperation() == DataEntityDatabaseOperation.Insert && ds != ctx.dataSources[0] && !isAnyMappedDataSourceFieldSet(ctx, ds))
+            {
+                ds.setDataSaved(true);
+                return true;
+            }
             var buffer = ds.getBuffer();
             switch (ds.getDatabaseOperation())
             {
@@ -201,13 +218,13 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>Copies an entity field onto a data source field when the entity was given a value for it.</summary>
-        protected void mapEntityFieldToDataSourceField(DataEntityDatabaseOperation operation, Common entity, int entityFieldId, Common dataSource, int dataSourceFieldId, int mapping)
+        protected void mapEntityFieldToDataSourceField(DataEntityDatabaseOperation operation, Common entity, int entityFieldId, Common dataSource, int dataSourceFieldId, object mapping)
         {
             if (entity.isFieldSet(entityFieldId))
                 dataSource.setFieldValueById(dataSourceFieldId, entity.getFieldValueById(entityFieldId));
         }
 
-        protected void mapDataSourceFieldToEntityField(Common dataSource, int dataSourceFieldId, Common entity, int entityFieldId, bool onlyIfSet) =>
+        protected void mapDataSourceFieldToEntityField(Common dataSource, int dataSourceFieldId, Common entity, int entityFieldId, bool onlyIfSet = false) =>
             entity.setFieldValueById(entityFieldId, dataSource.getFieldValueById(dataSourceFieldId));
 
         /// <summary>A mandatory mapped field must have a value.</summary>

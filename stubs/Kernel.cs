@@ -41,8 +41,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public enum XppEventHandlerCalledWhen { Pre, Post }
     public enum DbBackend { Native = 0, Sql = 1 }
     public enum PublisherType { Table = 0, Class = 1 }
-    public enum CommonCastMode { Cast = 0, As = 1 }
-    public enum CommonCastContext { None = 0 }
+    public enum CommonCastMode { Cast = 0, As = 1, LocalOnly = 2, Dynamic = 3 }
+    public enum CommonCastContext { None = 0, System = 1, Runtime = 2 }
     public enum XppErrorSigInfo { FrameworkInternalDataEntityError = 18 }
 
     /// <summary>A duplicate key met by an insert: the transaction may be retried.</summary>
@@ -135,6 +135,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string GetNullString() => string.Empty;
         public static int Tablename2id(string name) => TableIds.Table(name);
         public static int Fieldname2id(int tableId, string name) => TableIds.Field(tableId, name);
+        public static int ConfigurationKeyNum(string name) => global::Dynamics.AX.Application.Global.configurationKeyName2Id(name);
         public static string Fieldid2pname(int tableId, int fieldId, int arrayIndex) => TableIds.FieldName(fieldId);
         public static int Indexname2id(int tableId, string name) => TableIds.Field(tableId, "index:" + name);
 
@@ -242,6 +243,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
         public static string ObjectToString(object value) => value == null ? string.Empty : value.ToString();
         public static Common ObjectToCommon(object value) => value as Common;
+        public static int ObjectToInt(object value) => value == null ? 0 : Convert.ToInt32(value);
+        public static object[] ObjectToContainer(object value) => value as object[] ?? new object[0];
         public static long ObjectToInt64(object value) => value == null ? 0 : Convert.ToInt64(value);
         /// <summary>A record seen through a table map or another table type: the record itself when it is one, else a map over it.</summary>
         public static T CastCommon<T>(Common record, CommonCastMode mode, CommonCastContext context) where T : Common =>

@@ -22,6 +22,15 @@ namespace Dynamics.AX.Application
             public const TradeIntegrationType CDS = TradeIntegrationType.CDS;
         }
         public static class SalesType_Values { public const SalesType Sales = SalesType.Sales; }
+        public static class SalesStatus_Values { public const SalesStatus Delivered = SalesStatus.Delivered, Invoiced = SalesStatus.Invoiced, Canceled = SalesStatus.Canceled; }
+        public static class DocumentStatus_Values { public const DocumentStatus Confirmation = DocumentStatus.Confirmation, PickingList = DocumentStatus.PickingList, PackingSlip = DocumentStatus.PackingSlip, Invoice = DocumentStatus.Invoice; }
+        public static class TradeCurencyConversion_Values { public const TradeCurencyConversion TradeAgreements = TradeCurencyConversion.TradeAgreements; }
+        public static class SalesOrderProcessingStatus_Values
+        {
+            public const SalesOrderProcessingStatus Active = SalesOrderProcessingStatus.Active, Confirmed = SalesOrderProcessingStatus.Confirmed, Picked = SalesOrderProcessingStatus.Picked,
+                PartiallyDelivered = SalesOrderProcessingStatus.PartiallyDelivered, Delivered = SalesOrderProcessingStatus.Delivered,
+                PartiallyInvoiced = SalesOrderProcessingStatus.PartiallyInvoiced, Invoiced = SalesOrderProcessingStatus.Invoiced, Canceled = SalesOrderProcessingStatus.Canceled;
+        }
         public static class EcoResCategoryNamedHierarchyRole_Values { public const EcoResCategoryNamedHierarchyRole Sales = EcoResCategoryNamedHierarchyRole.Sales; }
     }
 
@@ -36,6 +45,8 @@ namespace Dynamics.AX.Application
     {
         public static bool isEntityInDataManagementContext(Common entity) => false;
         public static bool isFieldModified(Common record, int fieldId) => !Equals(record.getFieldValueById(fieldId), record.orig().getFieldValueById(fieldId));
+        public static bool isAnyMappedFieldModified(Common entity) => entity.modifiedFieldIds().Length > 0;
+        public static Common detectConflictForDatasource(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds) => ctx.getEntityRecord().findEntityDataSource(ctx, ds);
         public static void throwValidateWriteFailed(DataEntityDataSourceRuntimeContext ds) =>
             throw XppExceptions.Throw(Global.error("Validation of data source " + ds.name() + " failed."));
     }
@@ -47,6 +58,7 @@ namespace Dynamics.AX.Application
         public TradeEntitySpecificDeliveryAddress(Common record) { this.record = record; }
         public static Common findLogisticsPostalAddressBaseEntityDataSource() => new LogisticsPostalAddressBaseEntity();
         public void mapSavedPostalAddressToEntity(DataEntityRuntimeContext ctx, long postalAddress) { }
+        public void postInsertLogisticsPostalAddressBaseEntityDataSource(DataEntityDataSourceRuntimeContext ds) { }
     }
 
     /// <summary>The host's map of an entity's inventory dimension fields onto InventDim: the entity field behind each dimension.</summary>
@@ -92,14 +104,45 @@ namespace Dynamics.AX.Application
     public static class RetailParameters { public static bool isRetailEnabledAndInUse() => false; }
     public static class SysCountryRegionCode { public static bool isLegalEntityInCountryRegion(object[] countryRegionCodes) => false; }
     public static class SysExtensionSerializerExtensionMap { public static bool isExtensionEnabled(int tableId) => true; }
-    public static class NumberSeqRecordFieldHandler { public static void enableNumberSequenceControlForField(Common record, int fieldId, object reference) { } }
+    /// <summary>Puts a field under number sequence control: a new record whose field is empty takes the sequence's next number.</summary>
+    public static class NumberSeqRecordFieldHandler
+    {
+        public static void enableNumberSequenceControlForField(Common record, int fieldId, object reference)
+        {
+            if (string.IsNullOrEmpty(CastHelper.ObjectToString(record.getFieldValueById(fieldId)))) record.setFieldValueById(fieldId, NumberSequences.next(reference));
+        }
+    }
+
+    /// <summary>The host's number sequences: one counter per reference, its numbers six digits long.</summary>
+    public static class NumberSequences
+    {
+        private static readonly Dictionary<string, int> counters = new Dictionary<string, int>();
+        public static void reset() => counters.Clear();
+        public static string next(object reference)
+        {
+            var key = reference.ToString();
+            counters[key] = counters.TryGetValue(key, out var n) ? n + 1 : 1;
+            return counters[key].ToString("D6");
+        }
+    }
     public static class InventParameters { public static object numRefInventTransId() => "InventTransId"; }
     public static class ProjLinePropertySetup { public static string findLinePropertyId(string projId, string categoryId) => string.Empty; }
     public static class ProjValProjCategorySetUp { public static bool checkProjCategory(string projId, string categoryId) => true; }
-    public static class SysComputedColumn { public static string returnLiteral(object value) => Convert.ToInt64(value).ToString(); }
+    /// <summary>Builds the SQL of computed columns as text.</summary>
+    public static class SysComputedColumn
+    {
+        public static string returnLiteral(object value) => Convert.ToInt64(value).ToString();
+        public static string comparisonLiteral(object value) => Convert.ToInt64(value).ToString();
+        public static string comparisonField(string view, string dataSource, string field) => dataSource + "." + field;
+        public static string equalExpression(string left, string right) => left + " = " + right;
+        public static string isNullExpression(string expression) => expression + " IS NULL";
+        public static string @if(string condition, string whenTrue, string whenFalse) => "CASE WHEN " + condition + " THEN " + whenTrue + " ELSE " + whenFalse + " END";
+    }
 
     public class CustParameters : Common
     {
+        public NoYes EntryCertificateIssuingEnabled_W { get => Get<NoYes>(); set => Set(value); }
+        public NoYes EntryCertificateManagementEnabled_W { get => Get<NoYes>(); set => Set(value); }
         public NoYes IsTotalsCalculationAutomatic { get => Get<NoYes>(); set => Set(value); }
         public static CustParameters find() => Database.Find<CustParameters>(p => true);
     }
@@ -112,6 +155,10 @@ namespace Dynamics.AX.Application
 
     public class CustTable : Common
     {
+        public string DlvMode { get => Get<string>(); set => Set(value); }
+        public string Name { get => Get<string>(); set => Set(value); }
+        public string name() => Name;
+        public static CustTable find(string accountNum, bool forUpdate = false) => Database.Find<CustTable>(c => c.AccountNum == accountNum, forUpdate);
         public string AccountNum { get => Get<string>(); set => Set(value); }
         public long Party { get => Get<long>(); set => Set(value); }
     }

@@ -172,10 +172,11 @@ namespace Dynamics.AX.Application
 
     public class FiscalDocumentType_BR : Common
     {
-        public static FiscalDocumentType_BR find(string id, string fiscalEstablishment, bool forUpdate = false) =>
-            Database.Find<FiscalDocumentType_BR>(f => f.FiscalDocumentTypeId == id && f.FiscalEstablishment_BR == fiscalEstablishment, forUpdate);
+        public static FiscalDocumentType_BR find(string id, string fiscalEstablishmentId, bool forUpdate = false) =>
+            Database.Find<FiscalDocumentType_BR>(f => f.FiscalDocumentTypeId == id
+                && f.FiscalEstablishment_BR == Database.Find<FiscalEstablishment_BR>(e => e.FiscalEstablishmentId == fiscalEstablishmentId).RecId, forUpdate);
         public string FiscalDocumentTypeId { get => Get<string>(); set => Set(value); }
-        public string FiscalEstablishment_BR { get => Get<string>(); set => Set(value); }
+        public long FiscalEstablishment_BR { get => Get<long>(); set => Set(value); }
         public static readonly int __k_FiscalDocumentType_BRId = TableIds.Table(nameof(FiscalDocumentType_BR));
         public static readonly int __k_FiscalDocumentTypeId_ID = FieldIdOf(nameof(FiscalDocumentType_BR), "FiscalDocumentTypeId");
     }

@@ -27,6 +27,8 @@ namespace Dynamics.AX.Application
         public void addLink(int parentField, int childField) => Links.Add((parentField, childField));
         public void joinMode(int mode) => JoinModeValue = mode;
         public void fetchMode(int mode) => FetchModeValue = mode;
+        public bool Relations { get; private set; }
+        public void relations(bool value) => Relations = value;
     }
 
     public class QueryBuildRange : Microsoft.Dynamics.Ax.Xpp.XppObjectBase

@@ -11,6 +11,101 @@ namespace Dynamics.AX.Application
 
     public class SalesTable : Common
     {
+        public long CreditNoteReasonCode { get => Get<long>(); set => Set(value); }
+        public long DeliveryPostalAddress { get => Get<long>(); set => Set(value); }
+        public long DirectDebitMandate { get => Get<long>(); set => Set(value); }
+        public string InvoiceAccount { get => Get<string>(); set => Set(value); }
+        public TradeIntegrationType IsIntegration { get => Get<TradeIntegrationType>(); set => Set(value); }
+        public string PaymMode { get => Get<string>(); set => Set(value); }
+        public SalesStatus SalesStatus { get => Get<SalesStatus>(); set => Set(value); }
+        public long TransportationDocument { get => Get<long>(); set => Set(value); }
+        public long WorkerSalesResponsible { get => Get<long>(); set => Set(value); }
+        public long WorkerSalesTaker { get => Get<long>(); set => Set(value); }
+        public string CurrencyCode { get => Get<string>(); set => Set(value); }
+        // Sales order logic of the host that the header entity asks for; the host's bodies are not rebuilt.
+        public SalesTableType type() => new SalesTableType(this);
+        public bool canEditPdsBatchAttribAutoRes() => true;
+        public bool isMarkedForBankLC() => false;
+        public void convertCurrencyCode(string currencyCode, TradeCurencyConversion conversion) => CurrencyCode = currencyCode;
+        public static readonly int __k_SalesTableId = TableIds.Table(nameof(SalesTable));
+        public static readonly int __k_CashDisc_ID = FieldIdOf(nameof(SalesTable), "CashDisc");
+        public static readonly int __k_CashDiscBaseDate_ID = FieldIdOf(nameof(SalesTable), "CashDiscBaseDate");
+        public static readonly int __k_CommissionGroup_ID = FieldIdOf(nameof(SalesTable), "CommissionGroup");
+        public static readonly int __k_ConsTarget_JP_ID = FieldIdOf(nameof(SalesTable), "ConsTarget_JP");
+        public static readonly int __k_ContactPersonId_ID = FieldIdOf(nameof(SalesTable), "ContactPersonId");
+        public static readonly int __k_CreditNoteReasonCode_ID = FieldIdOf(nameof(SalesTable), "CreditNoteReasonCode");
+        public static readonly int __k_CurrencyCode_ID = FieldIdOf(nameof(SalesTable), "CurrencyCode");
+        public static readonly int __k_CustAccount_ID = FieldIdOf(nameof(SalesTable), "CustAccount");
+        public static readonly int __k_CustomerRef_ID = FieldIdOf(nameof(SalesTable), "CustomerRef");
+        public static readonly int __k_DefaultDimension_ID = FieldIdOf(nameof(SalesTable), "DefaultDimension");
+        public static readonly int __k_DeliveryDateControlType_ID = FieldIdOf(nameof(SalesTable), "DeliveryDateControlType");
+        public static readonly int __k_DeliveryName_ID = FieldIdOf(nameof(SalesTable), "DeliveryName");
+        public static readonly int __k_DeliveryPostalAddress_ID = FieldIdOf(nameof(SalesTable), "DeliveryPostalAddress");
+        public static readonly int __k_DirectDebitMandate_ID = FieldIdOf(nameof(SalesTable), "DirectDebitMandate");
+        public static readonly int __k_DiscPercent_ID = FieldIdOf(nameof(SalesTable), "DiscPercent");
+        public static readonly int __k_DlvMode_ID = FieldIdOf(nameof(SalesTable), "DlvMode");
+        public static readonly int __k_DlvReason_ID = FieldIdOf(nameof(SalesTable), "DlvReason");
+        public static readonly int __k_DlvTerm_ID = FieldIdOf(nameof(SalesTable), "DlvTerm");
+        public static readonly int __k_EInvoiceAccountCode_ID = FieldIdOf(nameof(SalesTable), "EInvoiceAccountCode");
+        public static readonly int __k_EInvoiceLineSpec_ID = FieldIdOf(nameof(SalesTable), "EInvoiceLineSpec");
+        public static readonly int __k_Email_ID = FieldIdOf(nameof(SalesTable), "Email");
+        public static readonly int __k_EndDisc_ID = FieldIdOf(nameof(SalesTable), "EndDisc");
+        public static readonly int __k_ExportReason_ID = FieldIdOf(nameof(SalesTable), "ExportReason");
+        public static readonly int __k_FixedDueDate_ID = FieldIdOf(nameof(SalesTable), "FixedDueDate");
+        public static readonly int __k_FixedExchRate_ID = FieldIdOf(nameof(SalesTable), "FixedExchRate");
+        public static readonly int __k_GiroType_ID = FieldIdOf(nameof(SalesTable), "GiroType");
+        public static readonly int __k_InclTax_ID = FieldIdOf(nameof(SalesTable), "InclTax");
+        public static readonly int __k_InventLocationId_ID = FieldIdOf(nameof(SalesTable), "InventLocationId");
+        public static readonly int __k_InventSiteId_ID = FieldIdOf(nameof(SalesTable), "InventSiteId");
+        public static readonly int __k_InvoiceAccount_ID = FieldIdOf(nameof(SalesTable), "InvoiceAccount");
+        public static readonly int __k_LanguageId_ID = FieldIdOf(nameof(SalesTable), "LanguageId");
+        public static readonly int __k_LineDisc_ID = FieldIdOf(nameof(SalesTable), "LineDisc");
+        public static readonly int __k_Listcode_ID = FieldIdOf(nameof(SalesTable), "Listcode");
+        public static readonly int __k_MCROrderStopped_ID = FieldIdOf(nameof(SalesTable), "MCROrderStopped");
+        public static readonly int __k_MPSFullRunCTPStatus_ID = FieldIdOf(nameof(SalesTable), "MPSFullRunCTPStatus");
+        public static readonly int __k_MarkupGroup_ID = FieldIdOf(nameof(SalesTable), "MarkupGroup");
+        public static readonly int __k_MatchingAgreement_ID = FieldIdOf(nameof(SalesTable), "MatchingAgreement");
+        public static readonly int __k_MultiLineDisc_ID = FieldIdOf(nameof(SalesTable), "MultiLineDisc");
+        public static readonly int __k_NumberSequenceGroup_ID = FieldIdOf(nameof(SalesTable), "NumberSequenceGroup");
+        public static readonly int __k_OneTimeCustomer_ID = FieldIdOf(nameof(SalesTable), "OneTimeCustomer");
+        public static readonly int __k_OverrideSalesTax_ID = FieldIdOf(nameof(SalesTable), "OverrideSalesTax");
+        public static readonly int __k_PaymMode_ID = FieldIdOf(nameof(SalesTable), "PaymMode");
+        public static readonly int __k_PaymSpec_ID = FieldIdOf(nameof(SalesTable), "PaymSpec");
+        public static readonly int __k_Payment_ID = FieldIdOf(nameof(SalesTable), "Payment");
+        public static readonly int __k_PaymentSched_ID = FieldIdOf(nameof(SalesTable), "PaymentSched");
+        public static readonly int __k_PdsBatchAttribAutoRes_ID = FieldIdOf(nameof(SalesTable), "PdsBatchAttribAutoRes");
+        public static readonly int __k_PdsCustRebateGroupId_ID = FieldIdOf(nameof(SalesTable), "PdsCustRebateGroupId");
+        public static readonly int __k_PdsRebateProgramTMAGroup_ID = FieldIdOf(nameof(SalesTable), "PdsRebateProgramTMAGroup");
+        public static readonly int __k_Port_ID = FieldIdOf(nameof(SalesTable), "Port");
+        public static readonly int __k_PostingProfile_ID = FieldIdOf(nameof(SalesTable), "PostingProfile");
+        public static readonly int __k_PriceGroupId_ID = FieldIdOf(nameof(SalesTable), "PriceGroupId");
+        public static readonly int __k_ProjId_ID = FieldIdOf(nameof(SalesTable), "ProjId");
+        public static readonly int __k_PurchOrderFormNum_ID = FieldIdOf(nameof(SalesTable), "PurchOrderFormNum");
+        public static readonly int __k_QuotationId_ID = FieldIdOf(nameof(SalesTable), "QuotationId");
+        public static readonly int __k_ReceiptDateConfirmed_ID = FieldIdOf(nameof(SalesTable), "ReceiptDateConfirmed");
+        public static readonly int __k_ReceiptDateRequested_ID = FieldIdOf(nameof(SalesTable), "ReceiptDateRequested");
+        public static readonly int __k_ReportingCurrencyFixedExchRate_ID = FieldIdOf(nameof(SalesTable), "ReportingCurrencyFixedExchRate");
+        public static readonly int __k_Reservation_ID = FieldIdOf(nameof(SalesTable), "Reservation");
+        public static readonly int __k_SalesGroup_ID = FieldIdOf(nameof(SalesTable), "SalesGroup");
+        public static readonly int __k_SalesName_ID = FieldIdOf(nameof(SalesTable), "SalesName");
+        public static readonly int __k_SalesOriginId_ID = FieldIdOf(nameof(SalesTable), "SalesOriginId");
+        public static readonly int __k_SalesPoolId_ID = FieldIdOf(nameof(SalesTable), "SalesPoolId");
+        public static readonly int __k_SalesStatus_ID = FieldIdOf(nameof(SalesTable), "SalesStatus");
+        public static readonly int __k_SalesType_ID = FieldIdOf(nameof(SalesTable), "SalesType");
+        public static readonly int __k_SalesUnitId_ID = FieldIdOf(nameof(SalesTable), "SalesUnitId");
+        public static readonly int __k_SettleVoucher_ID = FieldIdOf(nameof(SalesTable), "SettleVoucher");
+        public static readonly int __k_ShippingDateConfirmed_ID = FieldIdOf(nameof(SalesTable), "ShippingDateConfirmed");
+        public static readonly int __k_ShippingDateRequested_ID = FieldIdOf(nameof(SalesTable), "ShippingDateRequested");
+        public static readonly int __k_StatProcId_ID = FieldIdOf(nameof(SalesTable), "StatProcId");
+        public static readonly int __k_TaxGroup_ID = FieldIdOf(nameof(SalesTable), "TaxGroup");
+        public static readonly int __k_TransactionCode_ID = FieldIdOf(nameof(SalesTable), "TransactionCode");
+        public static readonly int __k_Transport_ID = FieldIdOf(nameof(SalesTable), "Transport");
+        public static readonly int __k_TransportationDocument_ID = FieldIdOf(nameof(SalesTable), "TransportationDocument");
+        public static readonly int __k_URL_ID = FieldIdOf(nameof(SalesTable), "URL");
+        public static readonly int __k_VATNum_ID = FieldIdOf(nameof(SalesTable), "VATNum");
+        public static readonly int __k_WorkerSalesResponsible_ID = FieldIdOf(nameof(SalesTable), "WorkerSalesResponsible");
+        public static readonly int __k_WorkerSalesTaker_ID = FieldIdOf(nameof(SalesTable), "WorkerSalesTaker");
+        public static readonly int __k_smmCampaignId_ID = FieldIdOf(nameof(SalesTable), "smmCampaignId");
         public override string[] MandatoryFields => new[] { "SalesId" };
         public static readonly int __k_SalesId_ID = FieldIdOf(nameof(SalesTable), nameof(SalesId));
         public string SalesId { get => Get<string>(); set => Set(value); }
@@ -164,6 +259,7 @@ namespace Dynamics.AX.Application
         public NoYes SkipReferencedDataDuringChangeTracking { get => Get<NoYes>(); set => Set(value); }
         public NoYes SalesOrderLineDataFieldValidation { get => Get<NoYes>(); set => Set(value); }
 
+        public static object numRefSalesId() => "SalesId";
         /// <summary>The company's one parameter record, created on first use as the host does.</summary>
         public static SalesParameters find(bool forUpdate = false)
         {
@@ -268,6 +364,8 @@ namespace Dynamics.AX.Application
 
     public class LogisticsPostalAddress : Common
     {
+        public static readonly int __k_LogisticsPostalAddressId = TableIds.Table(nameof(LogisticsPostalAddress));
+        public static readonly int __k_Location_ID = FieldIdOf(nameof(LogisticsPostalAddress), "Location");
         public long Location { get => Get<long>(); set => Set(value); }
         public DateTime ValidFrom { get => Get<DateTime>(); set => Set(value); }
     }
