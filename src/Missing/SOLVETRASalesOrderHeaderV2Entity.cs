@@ -142,14 +142,8 @@ namespace Dynamics.AX.Application
             /// <summary>Runs the next registered hook of addChangeTrackingDataSources, or the method's own body once none is left.</summary>
             public static void addChangeTrackingDataSourcesForSOLVETRASalesOrderHeaderV2Entity_WrapSeveralNextMethodsInOne(object instance, QueryBuildDataSource _parentDS, int _parentSalesIdFieldNum, JoinMode _joinMode)
             {
-                Stack<int> stack = getAddChangeTrackingDataSourcesForSOLVETRASalesOrderHeaderV2EntityNestingLevel();
-                if (stack != null && stack.Count != 0 && stack.Peek() < addChangeTrackingDataSourcesForSOLVETRASalesOrderHeaderV2EntityList.Count)
-                {
-                    int index = stack.Pop();
-                    stack.Push(index + 1);
-                    addChangeTrackingDataSourcesForSOLVETRASalesOrderHeaderV2EntityList[index](_parentDS, _parentSalesIdFieldNum, _joinMode);
-                    return;
-                }
+                int index = ChainOfCommand.Next(getAddChangeTrackingDataSourcesForSOLVETRASalesOrderHeaderV2EntityNestingLevel(), addChangeTrackingDataSourcesForSOLVETRASalesOrderHeaderV2EntityList.Count, null, null);
+                if (index >= 0) { addChangeTrackingDataSourcesForSOLVETRASalesOrderHeaderV2EntityList[index](_parentDS, _parentSalesIdFieldNum, _joinMode); return; }
                 addChangeTrackingDataSourcesForSOLVETRASalesOrderHeaderV2EntityCore(_parentDS, _parentSalesIdFieldNum, _joinMode);
             }
             public static List<ComputeExportSalesDelegate> computeExportSalesList = new List<ComputeExportSalesDelegate>(4);
@@ -160,304 +154,144 @@ namespace Dynamics.AX.Application
             /// <summary>Runs the next registered hook of defaultField that applies to the record's type, or the method's own body once none is left.</summary>
             public static void defaultField(SOLVETRASalesOrderHeaderV2Entity instance, int _fieldId)
             {
-                Stack<int> stack = instance.callCOC("defaultField");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < defaultFieldTypeList.Count && instance.GetType() != defaultFieldTypeList[index] && !instance.GetType().IsSubclassOf(defaultFieldTypeList[index])) index++;
-                    if (index < defaultFieldList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        defaultFieldList[index](instance, _fieldId); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.callCOC("defaultField"), defaultFieldList.Count, defaultFieldTypeList, instance);
+                if (index >= 0) { defaultFieldList[index](instance, _fieldId); return; }
                 instance.localFunc_defaultField(_fieldId);
             }
 
             /// <summary>Runs the next registered hook of deliveryAddressPartyRecId that applies to the record's type, or the method's own body once none is left.</summary>
             public static long deliveryAddressPartyRecIdChain(SOLVETRASalesOrderHeaderV2Entity instance)
             {
-                Stack<int> stack = instance.getCallStack("deliveryAddressPartyRecId");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < deliveryAddressPartyRecIdTypeList.Count && instance.GetType() != deliveryAddressPartyRecIdTypeList[index] && !instance.GetType().IsSubclassOf(deliveryAddressPartyRecIdTypeList[index])) index++;
-                    if (index < deliveryAddressPartyRecIdList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return deliveryAddressPartyRecIdList[index](instance);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCallStack("deliveryAddressPartyRecId"), deliveryAddressPartyRecIdList.Count, deliveryAddressPartyRecIdTypeList, instance);
+                if (index >= 0) { return deliveryAddressPartyRecIdList[index](instance); }
                 return instance.deliveryAddressPartyRecIdInner();
             }
 
             /// <summary>Runs the next registered hook of findEntityDataSource that applies to the record's type, or the method's own body once none is left.</summary>
             public static Common findEntityDataSource(SOLVETRASalesOrderHeaderV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.callCOC("findEntityDataSource");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < findEntityDataSourceTypeList.Count && instance.GetType() != findEntityDataSourceTypeList[index] && !instance.GetType().IsSubclassOf(findEntityDataSourceTypeList[index])) index++;
-                    if (index < findEntityDataSourceList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return findEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.callCOC("findEntityDataSource"), findEntityDataSourceList.Count, findEntityDataSourceTypeList, instance);
+                if (index >= 0) { return findEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx); }
                 return instance.localFunc_findEntityDataSource(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of getDefaultingDependencies that applies to the record's type, or the method's own body once none is left.</summary>
             public static object[] getDefaultingDependencies(SOLVETRASalesOrderHeaderV2Entity instance)
             {
-                Stack<int> stack = instance.callCOC("getDefaultingDependencies");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < getDefaultingDependenciesTypeList.Count && instance.GetType() != getDefaultingDependenciesTypeList[index] && !instance.GetType().IsSubclassOf(getDefaultingDependenciesTypeList[index])) index++;
-                    if (index < getDefaultingDependenciesList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return getDefaultingDependenciesList[index](instance);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.callCOC("getDefaultingDependencies"), getDefaultingDependenciesList.Count, getDefaultingDependenciesTypeList, instance);
+                if (index >= 0) { return getDefaultingDependenciesList[index](instance); }
                 return instance.localFunc_getDefaultingDependencies();
             }
 
             /// <summary>Runs the next registered hook of initializeEntityDataSource that applies to the record's type, or the method's own body once none is left.</summary>
             public static void initializeEntityDataSource(SOLVETRASalesOrderHeaderV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.callCOC("initializeEntityDataSource");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < initializeEntityDataSourceTypeList.Count && instance.GetType() != initializeEntityDataSourceTypeList[index] && !instance.GetType().IsSubclassOf(initializeEntityDataSourceTypeList[index])) index++;
-                    if (index < initializeEntityDataSourceList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        initializeEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.callCOC("initializeEntityDataSource"), initializeEntityDataSourceList.Count, initializeEntityDataSourceTypeList, instance);
+                if (index >= 0) { initializeEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx); return; }
                 instance.localFunc_initializeEntityDataSource(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of insertEntityDataSource that applies to the record's type, or the method's own body once none is left.</summary>
             public static bool insertEntityDataSource(SOLVETRASalesOrderHeaderV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.callCOC("insertEntityDataSource");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < insertEntityDataSourceTypeList.Count && instance.GetType() != insertEntityDataSourceTypeList[index] && !instance.GetType().IsSubclassOf(insertEntityDataSourceTypeList[index])) index++;
-                    if (index < insertEntityDataSourceList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return insertEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.callCOC("insertEntityDataSource"), insertEntityDataSourceList.Count, insertEntityDataSourceTypeList, instance);
+                if (index >= 0) { return insertEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx); }
                 return instance.localFunc_insertEntityDataSource(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of insert that applies to the record's type, or the method's own body once none is left.</summary>
             public static void insert_WrapSeveralNextMethodsInOne(SOLVETRASalesOrderHeaderV2Entity instance)
             {
-                Stack<int> stack = instance.getNestingLevel("insert");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < insertTypeList.Count && instance.GetType() != insertTypeList[index] && !instance.GetType().IsSubclassOf(insertTypeList[index])) index++;
-                    if (index < insertList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        insertList[index](instance); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getNestingLevel("insert"), insertList.Count, insertTypeList, instance);
+                if (index >= 0) { insertList[index](instance); return; }
                 instance.insertCore();
             }
 
             /// <summary>Runs the next registered hook of mapDataSourceToEntity that applies to the record's type, or the method's own body once none is left.</summary>
             public static void mapDataSourceToEntityChain(SOLVETRASalesOrderHeaderV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.getCallStack("mapDataSourceToEntity");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < mapDataSourceToEntityTypeList.Count && instance.GetType() != mapDataSourceToEntityTypeList[index] && !instance.GetType().IsSubclassOf(mapDataSourceToEntityTypeList[index])) index++;
-                    if (index < mapDataSourceToEntityList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        mapDataSourceToEntityList[index](instance, _entityCtx, _dataSourceCtx); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCallStack("mapDataSourceToEntity"), mapDataSourceToEntityList.Count, mapDataSourceToEntityTypeList, instance);
+                if (index >= 0) { mapDataSourceToEntityList[index](instance, _entityCtx, _dataSourceCtx); return; }
                 instance.mapDataSourceToEntityInner(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of mapEntityToDataSource that applies to the record's type, or the method's own body once none is left.</summary>
             public static void mapEntityToDataSourceChain(SOLVETRASalesOrderHeaderV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.getCallStack("mapEntityToDataSource");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < mapEntityToDataSourceTypeList.Count && instance.GetType() != mapEntityToDataSourceTypeList[index] && !instance.GetType().IsSubclassOf(mapEntityToDataSourceTypeList[index])) index++;
-                    if (index < mapEntityToDataSourceList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        mapEntityToDataSourceList[index](instance, _entityCtx, _dataSourceCtx); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCallStack("mapEntityToDataSource"), mapEntityToDataSourceList.Count, mapEntityToDataSourceTypeList, instance);
+                if (index >= 0) { mapEntityToDataSourceList[index](instance, _entityCtx, _dataSourceCtx); return; }
                 instance.mapEntityToDataSourceInner(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of getExtension that applies to the record's type, or the method's own body once none is left.</summary>
             public static TableExtension nextGetExtension(SOLVETRASalesOrderHeaderV2Entity instance)
             {
-                Stack<int> stack = instance.GetCoCStack("getExtension");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < getExtensionTypeList.Count && instance.GetType() != getExtensionTypeList[index] && !instance.GetType().IsSubclassOf(getExtensionTypeList[index])) index++;
-                    if (index < getExtensionList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return getExtensionList[index](instance);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.GetCoCStack("getExtension"), getExtensionList.Count, getExtensionTypeList, instance);
+                if (index >= 0) { return getExtensionList[index](instance); }
                 return instance.getExtensionCore();
             }
 
             /// <summary>Runs the next registered hook of initValue that applies to the record's type, or the method's own body once none is left.</summary>
             public static void nextInitValue(SOLVETRASalesOrderHeaderV2Entity instance)
             {
-                Stack<int> stack = instance.GetCoCStack("initValue");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < initValueTypeList.Count && instance.GetType() != initValueTypeList[index] && !instance.GetType().IsSubclassOf(initValueTypeList[index])) index++;
-                    if (index < initValueList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        initValueList[index](instance); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.GetCoCStack("initValue"), initValueList.Count, initValueTypeList, instance);
+                if (index >= 0) { initValueList[index](instance); return; }
                 instance.initValueCore();
             }
 
             /// <summary>Runs the next registered hook of updateEntityDataSource that applies to the record's type, or the method's own body once none is left.</summary>
             public static bool updateEntityDataSource(SOLVETRASalesOrderHeaderV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.callCOC("updateEntityDataSource");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < updateEntityDataSourceTypeList.Count && instance.GetType() != updateEntityDataSourceTypeList[index] && !instance.GetType().IsSubclassOf(updateEntityDataSourceTypeList[index])) index++;
-                    if (index < updateEntityDataSourceList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return updateEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.callCOC("updateEntityDataSource"), updateEntityDataSourceList.Count, updateEntityDataSourceTypeList, instance);
+                if (index >= 0) { return updateEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx); }
                 return instance.updateEntityDataSourceInner(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of validateDelete that applies to the record's type, or the method's own body once none is left.</summary>
             public static bool validateDeleteChain(SOLVETRASalesOrderHeaderV2Entity instance)
             {
-                Stack<int> stack = instance.getCallStack("validateDelete");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < validateDeleteTypeList.Count && instance.GetType() != validateDeleteTypeList[index] && !instance.GetType().IsSubclassOf(validateDeleteTypeList[index])) index++;
-                    if (index < validateDeleteList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return validateDeleteList[index](instance);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCallStack("validateDelete"), validateDeleteList.Count, validateDeleteTypeList, instance);
+                if (index >= 0) { return validateDeleteList[index](instance); }
                 return instance.validateDeleteInner();
             }
 
             /// <summary>Runs the next registered hook of validateWrite that applies to the record's type, or the method's own body once none is left.</summary>
             public static bool validateWriteChain(SOLVETRASalesOrderHeaderV2Entity instance)
             {
-                Stack<int> stack = instance.getCallStack("validateWrite");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < validateWriteTypeList.Count && instance.GetType() != validateWriteTypeList[index] && !instance.GetType().IsSubclassOf(validateWriteTypeList[index])) index++;
-                    if (index < validateWriteList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return validateWriteList[index](instance);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCallStack("validateWrite"), validateWriteList.Count, validateWriteTypeList, instance);
+                if (index >= 0) { return validateWriteList[index](instance); }
                 return instance.validateWriteInner();
             }
 
             /// <summary>Runs the next registered hook of computeExportSales, or the method's own body once none is left.</summary>
             public static string computeExportSales_WrapSeveralNextMethodsInOne(object instance)
             {
-                Stack<int> stack = getComputeExportSalesNestingLevel();
-                if (stack != null && stack.Count != 0 && stack.Peek() < computeExportSalesList.Count)
-                {
-                    int index = stack.Pop();
-                    stack.Push(index + 1);
-                    return computeExportSalesList[index]();
-                }
+                int index = ChainOfCommand.Next(getComputeExportSalesNestingLevel(), computeExportSalesList.Count, null, null);
+                if (index >= 0) { return computeExportSalesList[index](); }
                 return computeExportSalesCore();
             }
 
             /// <summary>Runs the next registered hook of defaultCTQuery, or the method's own body once none is left.</summary>
             public static Query defaultCTQuery_WrapSeveralNextMethodsInOne(object instance)
             {
-                Stack<int> stack = getDefaultCTQueryNestingLevel();
-                if (stack != null && stack.Count != 0 && stack.Peek() < defaultCTQueryList.Count)
-                {
-                    int index = stack.Pop();
-                    stack.Push(index + 1);
-                    return defaultCTQueryList[index]();
-                }
+                int index = ChainOfCommand.Next(getDefaultCTQueryNestingLevel(), defaultCTQueryList.Count, null, null);
+                if (index >= 0) { return defaultCTQueryList[index](); }
                 return defaultCTQueryCore();
             }
 
             /// <summary>Runs the next registered hook of areTotalsCalc, or the method's own body once none is left.</summary>
             public static string nextAreTotalsCalc(object instance)
             {
-                Stack<int> stack = getAreTotalsCalcCoCStack();
-                if (stack != null && stack.Count != 0 && stack.Peek() < areTotalsCalcList.Count)
-                {
-                    int index = stack.Pop();
-                    stack.Push(index + 1);
-                    return areTotalsCalcList[index]();
-                }
+                int index = ChainOfCommand.Next(getAreTotalsCalcCoCStack(), areTotalsCalcList.Count, null, null);
+                if (index >= 0) { return areTotalsCalcList[index](); }
                 return areTotalsCalcCore();
             }
 
             /// <summary>Runs the next registered hook of salesOrderProcessingStatusCalc, or the method's own body once none is left.</summary>
             public static string nextSalesOrderProcessingStatusCalc(object instance)
             {
-                Stack<int> stack = getSalesOrderProcessingStatusCalcCoCStack();
-                if (stack != null && stack.Count != 0 && stack.Peek() < salesOrderProcessingStatusCalcList.Count)
-                {
-                    int index = stack.Pop();
-                    stack.Push(index + 1);
-                    return salesOrderProcessingStatusCalcList[index]();
-                }
+                int index = ChainOfCommand.Next(getSalesOrderProcessingStatusCalcCoCStack(), salesOrderProcessingStatusCalcList.Count, null, null);
+                if (index >= 0) { return salesOrderProcessingStatusCalcList[index](); }
                 return salesOrderProcessingStatusCalcCore();
             }
         }

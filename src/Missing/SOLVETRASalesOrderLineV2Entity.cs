@@ -137,16 +137,9 @@ namespace Dynamics.AX.Application
         }
 
         private Dictionary<string, Stack<int>> __MethodCallCounts;
-        private Dictionary<string, Stack<int>> coCCallStacks;
-
-        /// <summary>The stack of hook positions a chain-of-command walk keeps for one method of this record, made on first use.</summary>
-        internal Stack<int> getCoCCallStack(string methodName)
-        {
-            if (coCCallStacks == null) coCCallStacks = new Dictionary<string, Stack<int>>();
-            if (!coCCallStacks.TryGetValue(methodName, out var stack)) coCCallStacks[methodName] = stack = new Stack<int>();
-            return stack;
-        }
-        internal void releaseCoCCallStack(string methodName) => coCCallStacks?.Remove(methodName);
+        // The per-method stacks of hook positions that the chain-of-command walks keep: the entity's own __Get_Stack_For_Method_.
+        internal Stack<int> getCoCCallStack(string methodName) => __Get_Stack_For_Method_(methodName);
+        internal void releaseCoCCallStack(string methodName) => __Remove_Stack_For_Method_(methodName);
         internal Stack<int> getCallStack(string methodName) => getCoCCallStack(methodName);
         internal void clearCallStack(string methodName) => releaseCoCCallStack(methodName);
         internal Stack<int> enterMethod(string methodName) => getCoCCallStack(methodName);
@@ -221,211 +214,96 @@ namespace Dynamics.AX.Application
             /// <summary>Runs the next registered hook of initValue that applies to the record's type, or the method's own body once none is left.</summary>
             public static void callInitValue(SOLVETRASalesOrderLineV2Entity instance)
             {
-                Stack<int> stack = instance.getCoCCallStack("initValue");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < initValueTypeList.Count && instance.GetType() != initValueTypeList[index] && !instance.GetType().IsSubclassOf(initValueTypeList[index])) index++;
-                    if (index < initValueList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        initValueList[index](instance); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCoCCallStack("initValue"), initValueList.Count, initValueTypeList, instance);
+                if (index >= 0) { initValueList[index](instance); return; }
                 instance._initValue();
             }
 
             /// <summary>Runs the next registered hook of initializeEntityDataSource that applies to the record's type, or the method's own body once none is left.</summary>
             public static void callInitializeEntityDataSource(SOLVETRASalesOrderLineV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.getCoCCallStack("initializeEntityDataSource");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < initializeEntityDataSourceTypeList.Count && instance.GetType() != initializeEntityDataSourceTypeList[index] && !instance.GetType().IsSubclassOf(initializeEntityDataSourceTypeList[index])) index++;
-                    if (index < initializeEntityDataSourceList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        initializeEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCoCCallStack("initializeEntityDataSource"), initializeEntityDataSourceList.Count, initializeEntityDataSourceTypeList, instance);
+                if (index >= 0) { initializeEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx); return; }
                 instance._initializeEntityDataSource(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of insert that applies to the record's type, or the method's own body once none is left.</summary>
             public static void callInsert(SOLVETRASalesOrderLineV2Entity instance)
             {
-                Stack<int> stack = instance.getCoCCallStack("insert");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < insertTypeList.Count && instance.GetType() != insertTypeList[index] && !instance.GetType().IsSubclassOf(insertTypeList[index])) index++;
-                    if (index < insertList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        insertList[index](instance); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCoCCallStack("insert"), insertList.Count, insertTypeList, instance);
+                if (index >= 0) { insertList[index](instance); return; }
                 instance._insert();
             }
 
             /// <summary>Runs the next registered hook of deliveryAddressPartyRecId that applies to the record's type, or the method's own body once none is left.</summary>
             public static long callNextDeliveryAddressPartyRecId(SOLVETRASalesOrderLineV2Entity instance)
             {
-                Stack<int> stack = instance.enterMethod("deliveryAddressPartyRecId");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < deliveryAddressPartyRecIdTypeList.Count && instance.GetType() != deliveryAddressPartyRecIdTypeList[index] && !instance.GetType().IsSubclassOf(deliveryAddressPartyRecIdTypeList[index])) index++;
-                    if (index < deliveryAddressPartyRecIdList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return deliveryAddressPartyRecIdList[index](instance);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.enterMethod("deliveryAddressPartyRecId"), deliveryAddressPartyRecIdList.Count, deliveryAddressPartyRecIdTypeList, instance);
+                if (index >= 0) { return deliveryAddressPartyRecIdList[index](instance); }
                 return instance._deliveryAddressPartyRecId();
             }
 
             /// <summary>Runs the next registered hook of mapDataSourceToEntity that applies to the record's type, or the method's own body once none is left.</summary>
             public static void callNextMapDataSourceToEntity(SOLVETRASalesOrderLineV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.enterMethod("mapDataSourceToEntity");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < mapDataSourceToEntityTypeList.Count && instance.GetType() != mapDataSourceToEntityTypeList[index] && !instance.GetType().IsSubclassOf(mapDataSourceToEntityTypeList[index])) index++;
-                    if (index < mapDataSourceToEntityList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        mapDataSourceToEntityList[index](instance, _entityCtx, _dataSourceCtx); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.enterMethod("mapDataSourceToEntity"), mapDataSourceToEntityList.Count, mapDataSourceToEntityTypeList, instance);
+                if (index >= 0) { mapDataSourceToEntityList[index](instance, _entityCtx, _dataSourceCtx); return; }
                 instance._mapDataSourceToEntity(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of mapEntityToDataSource that applies to the record's type, or the method's own body once none is left.</summary>
             public static void callNextMapEntityToDataSource(SOLVETRASalesOrderLineV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.enterMethod("mapEntityToDataSource");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < mapEntityToDataSourceTypeList.Count && instance.GetType() != mapEntityToDataSourceTypeList[index] && !instance.GetType().IsSubclassOf(mapEntityToDataSourceTypeList[index])) index++;
-                    if (index < mapEntityToDataSourceList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        mapEntityToDataSourceList[index](instance, _entityCtx, _dataSourceCtx); return;
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.enterMethod("mapEntityToDataSource"), mapEntityToDataSourceList.Count, mapEntityToDataSourceTypeList, instance);
+                if (index >= 0) { mapEntityToDataSourceList[index](instance, _entityCtx, _dataSourceCtx); return; }
                 instance._mapEntityToDataSource(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of validateDelete that applies to the record's type, or the method's own body once none is left.</summary>
             public static bool callNextValidateDelete(SOLVETRASalesOrderLineV2Entity instance)
             {
-                Stack<int> stack = instance.enterMethod("validateDelete");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < validateDeleteTypeList.Count && instance.GetType() != validateDeleteTypeList[index] && !instance.GetType().IsSubclassOf(validateDeleteTypeList[index])) index++;
-                    if (index < validateDeleteList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return validateDeleteList[index](instance);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.enterMethod("validateDelete"), validateDeleteList.Count, validateDeleteTypeList, instance);
+                if (index >= 0) { return validateDeleteList[index](instance); }
                 return instance._validateDelete();
             }
 
             /// <summary>Runs the next registered hook of validateWrite that applies to the record's type, or the method's own body once none is left.</summary>
             public static bool callNextValidateWrite(SOLVETRASalesOrderLineV2Entity instance)
             {
-                Stack<int> stack = instance.enterMethod("validateWrite");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < validateWriteTypeList.Count && instance.GetType() != validateWriteTypeList[index] && !instance.GetType().IsSubclassOf(validateWriteTypeList[index])) index++;
-                    if (index < validateWriteList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return validateWriteList[index](instance);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.enterMethod("validateWrite"), validateWriteList.Count, validateWriteTypeList, instance);
+                if (index >= 0) { return validateWriteList[index](instance); }
                 return instance._validateWrite();
             }
 
             /// <summary>Runs the next registered hook of findEntityDataSource that applies to the record's type, or the method's own body once none is left.</summary>
             public static Common findEntityDataSource_Wrapper(SOLVETRASalesOrderLineV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.getCallStack("findEntityDataSource");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < findEntityDataSourceTypeList.Count && instance.GetType() != findEntityDataSourceTypeList[index] && !instance.GetType().IsSubclassOf(findEntityDataSourceTypeList[index])) index++;
-                    if (index < findEntityDataSourceList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return findEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCallStack("findEntityDataSource"), findEntityDataSourceList.Count, findEntityDataSourceTypeList, instance);
+                if (index >= 0) { return findEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx); }
                 return instance.findEntityDataSourceImpl(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of insertEntityDataSource that applies to the record's type, or the method's own body once none is left.</summary>
             public static bool insertEntityDataSource_Wrapper(SOLVETRASalesOrderLineV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.getCallStack("insertEntityDataSource");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < insertEntityDataSourceTypeList.Count && instance.GetType() != insertEntityDataSourceTypeList[index] && !instance.GetType().IsSubclassOf(insertEntityDataSourceTypeList[index])) index++;
-                    if (index < insertEntityDataSourceList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return insertEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCallStack("insertEntityDataSource"), insertEntityDataSourceList.Count, insertEntityDataSourceTypeList, instance);
+                if (index >= 0) { return insertEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx); }
                 return instance.insertEntityDataSourceImpl(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of updateEntityDataSource that applies to the record's type, or the method's own body once none is left.</summary>
             public static bool updateEntityDataSource_Wrapper(SOLVETRASalesOrderLineV2Entity instance, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                Stack<int> stack = instance.getCallStack("updateEntityDataSource");
-                if (stack.Count != 0)
-                {
-                    int index = stack.Peek();
-                    while (index < updateEntityDataSourceTypeList.Count && instance.GetType() != updateEntityDataSourceTypeList[index] && !instance.GetType().IsSubclassOf(updateEntityDataSourceTypeList[index])) index++;
-                    if (index < updateEntityDataSourceList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return updateEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx);
-                    }
-                }
+                int index = ChainOfCommand.Next(instance.getCallStack("updateEntityDataSource"), updateEntityDataSourceList.Count, updateEntityDataSourceTypeList, instance);
+                if (index >= 0) { return updateEntityDataSourceList[index](instance, _entityCtx, _dataSourceCtx); }
                 return instance.updateEntityDataSourceImpl(_entityCtx, _dataSourceCtx);
             }
 
             /// <summary>Runs the next registered hook of defaultCTQuery, or the method's own body once none is left.</summary>
             public static Query callDefaultCTQuery(object instance)
             {
-                Stack<int> stack = getStaticCoCCallStack();
-                if (stack != null && stack.Count != 0 && stack.Peek() < defaultCTQueryList.Count)
-                {
-                    int index = stack.Pop();
-                    stack.Push(index + 1);
-                    return defaultCTQueryList[index]();
-                }
+                int index = ChainOfCommand.Next(getStaticCoCCallStack(), defaultCTQueryList.Count, null, null);
+                if (index >= 0) { return defaultCTQueryList[index](); }
                 return _defaultCTQuery();
             }
         }
