@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.Json;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -144,7 +145,7 @@ public static class Host
     /// </summary>
     public static IEnumerable<string> DeleteStagingRowsTwice()
     {
-        foreach (var row in new Common[] { new SOLVETRASalesOrderHeaderV2Staging(), new SOLVETRASalesOrderLineV2Staging() })
+        foreach (var row in new Common[] { new SOLVETRASalesOrderHeaderV2Staging(), new SOLVETRASalesOrderLineV2Staging(), new CICWHSOutboundShipmentHeaderStaging() })
         {
             row.insert();
             row.delete();
@@ -153,6 +154,37 @@ public static class Host
             catch (XppException e) { outcome = "second delete refused: " + e.Message; }
             yield return row.TableName + ": " + outcome;
         }
+    }
+
+    /// <summary>A query's data sources by table name, each joined one indented under the one it hangs on.</summary>
+    public static IEnumerable<string> DataSources(IEnumerable<QueryBuildDataSource> dataSources, string indent = "")
+    {
+        foreach (var dataSource in dataSources)
+        {
+            yield return indent + TableIds.TableName(dataSource.TableId);
+            foreach (var line in DataSources(dataSource.Children, indent + "  ")) yield return line;
+        }
+    }
+
+    /// <summary>
+    /// The entities' computed columns, as the host finds them by name when it synchronizes the
+    /// entities' views: each one's name and the SQL text it returns.
+    /// </summary>
+    public static IEnumerable<string> ComputedColumnDefinitions()
+    {
+        var columns = new (Type entity, string method)[]
+        {
+            (typeof(SOLVETRASalesOrderHeaderV2Entity), "computeExportSales"),
+            (typeof(SOLVETRASalesOrderHeaderV2Entity), "areTotalsCalc"),
+            (typeof(SOLVETRASalesOrderHeaderV2Entity), "salesOrderProcessingStatusCalc"),
+            (typeof(SOLVETRASalesOrderHeaderV2Entity), "isDeliveryAddressOrderSpecificComputedColumnDefinition"),
+            (typeof(SOLVETRASalesOrderHeaderV2Entity), "skipCreateAutoChargesComputedColumnDefinition"),
+            (typeof(SOLVETRASalesOrderLineV2Entity), "isCalculateLineAmountForced"),
+            (typeof(SOLVETRASalesOrderLineV2Entity), "skipCreateAutoChargesComputedColumnDefinition"),
+            (typeof(SOLVETRASalesOrderLineV2Entity), "defaultLineNumberComputedColumnDefination"),
+        };
+        foreach (var (entity, method) in columns)
+            yield return entity.Name + "." + method + ": " + entity.GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
     }
 
     /// <summary>The host reads each packing structure line entity record and runs its postload.</summary>

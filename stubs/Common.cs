@@ -68,6 +68,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private static readonly Dictionary<int, string> fieldNames = new Dictionary<int, string>();
 
         public static int Table(string name) { lock (tables) { if (!tables.TryGetValue(name, out var id)) tables[name] = id = 10000 + tables.Count; return id; } }
+        public static string TableName(int tableId) { lock (tables) return tables.FirstOrDefault(t => t.Value == tableId).Key ?? throw new XppException("Unknown table id " + tableId); }
 
         public static int Field(int tableId, string name)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
@@ -37,9 +38,9 @@ public class StagingTests
     }
 
     [Fact]
-    public void DeletingAStagingRowThatIsGoneFailsOnlyWhileConcurrentDeletesAreEnforced()
+    public void DeletingAStagingRowThatIsGoneFailsWhileConcurrentDeletesAreEnforcedAndAlwaysForShipments()
     {
-        Assert.All(Host.DeleteStagingRowsTwice(), line => Assert.EndsWith("second delete passes", line));
+        Assert.Equal(new[] { true, true, false }, Host.DeleteStagingRowsTwice().Select(line => line.EndsWith("second delete passes")));
         FeatureStateProvider.setEnabled(SOLVETRASalesEnforceConcurrentDeletesFlight.instance(), true);
         Assert.All(Host.DeleteStagingRowsTwice(), line => Assert.Contains("second delete refused", line));
     }
