@@ -59,6 +59,10 @@ namespace Dynamics.AX.Application
             this.persister = persister;
         }
 
+        /// <summary>The entity write the kernel is carrying out now, for the host's helpers that are handed no context.</summary>
+        public static DataEntityRuntimeContext Current { get; private set; }
+        internal static DataEntityRuntimeContext Enter(DataEntityRuntimeContext ctx) { var outer = Current; Current = ctx; return outer; }
+
         public new DataEntityRuntimeContext VerifyKernelClass() => this;
         public DataEntityDatabaseOperation getDatabaseOperation() => operation;
         public Common getEntityRecord() => entity;
@@ -84,6 +88,7 @@ namespace Dynamics.AX.Application
             var entity = ctx.getEntityRecord();
             validateConfigurationKeys(ctx);
             initializeDataSources(ctx);
+            var outer = DataEntityRuntimeContext.Enter(ctx);
             Database.TtsBegin();
             try
             {
@@ -118,6 +123,10 @@ namespace Dynamics.AX.Application
             {
                 Database.TtsAbort();
                 throw;
+            }
+            finally
+            {
+                DataEntityRuntimeContext.Enter(outer);
             }
         }
 

@@ -56,8 +56,24 @@ namespace Dynamics.AX.Application
     {
         private readonly Common record;
         public TradeEntitySpecificDeliveryAddress(Common record) { this.record = record; }
-        public static Common findLogisticsPostalAddressBaseEntityDataSource() => new LogisticsPostalAddressBaseEntity();
-        public void mapSavedPostalAddressToEntity(DataEntityRuntimeContext ctx, long postalAddress) { }
+
+        /// <summary>The saved address of the entity being written, by its DeliveryPostalAddressRecId; an empty buffer where it has none.</summary>
+        public static Common findLogisticsPostalAddressBaseEntityDataSource()
+        {
+            long addressRecId = Convert.ToInt64(DataEntityRuntimeContext.Current?.getEntityRecord().getFieldValue("DeliveryPostalAddressRecId") ?? 0L);
+            return addressRecId == 0 ? new LogisticsPostalAddressBaseEntity() : Database.Find<LogisticsPostalAddressBaseEntity>(a => a.AddressRecId == addressRecId);
+        }
+
+        /// <summary>Reads the saved address back into the entity's delivery address fields, through the entity's own mapping of its address data source.</summary>
+        public void mapSavedPostalAddressToEntity(DataEntityRuntimeContext ctx, long postalAddress)
+        {
+            var ds = ctx.getRuntimeContextByName(nameof(LogisticsPostalAddressBaseEntity));
+            var saved = Database.Find<LogisticsPostalAddressBaseEntity>(a => a.AddressRecId == postalAddress);
+            if (ds != null && postalAddress != 0 && saved.RecId != 0)
+                record.mapDataSourceToEntity(ctx, new DataEntityDataSourceRuntimeContext(ds.name(), ds.id(), saved, ds.getDatabaseOperation()));
+        }
+
+        /// <summary>Nothing more to do in the stand-in: the address entity gave the saved address its AddressRecId as it inserted it.</summary>
         public void postInsertLogisticsPostalAddressBaseEntityDataSource(DataEntityDataSourceRuntimeContext ds) { }
     }
 

@@ -90,6 +90,14 @@ namespace Dynamics.AX.Application
 
     public class LogisticsPostalAddressBaseEntity : Common
     {
+        /// <summary>A saved address gets its AddressRecId, as the host's address entity gives it; here the address row's own record id.</summary>
+        public override void __doInsert()
+        {
+            if (RecId == 0) RecId = Database.NewRecId();
+            if (AddressRecId == 0) AddressRecId = RecId;
+            doInsert();
+        }
+
         public string BuildingCompliment { get => Get<string>(); set => Set(value); }
         public string City { get => Get<string>(); set => Set(value); }
         public string CityInKana { get => Get<string>(); set => Set(value); }

@@ -63,6 +63,26 @@ public class HeaderEntityTests
     }
 
     [Fact]
+    public void OrderAndLinePointAtTheirSavedDeliveryAddressWhichAnUpdateKeeps()
+    {
+        var header = Header();
+        header.DeliveryAddressCity = "Berlin";
+        header.insert();
+        header.CustomersOrderReference = "PO-77";
+        header.update();
+        var address = Database.Select<LogisticsPostalAddressBaseEntity>().Single();
+        Assert.NotEqual(0, address.AddressRecId);
+        Assert.Equal(address.AddressRecId, SalesTable.find("000001").DeliveryPostalAddress);
+        Assert.Equal(("Berlin", "Contoso"), (header.DeliveryAddressCity, header.DeliveryAddressDescription));
+
+        Host.Install();
+        new InventTable { ItemId = "ITEM-1" }.insert();
+        new SOLVETRASalesOrderLineV2Entity { SalesOrderNumber = "000001", ItemNumber = "ITEM-1", InventoryLotId = "LOT-1", LineNumber = 1, OrderedSalesQuantity = 1, DeliveryAddressCountryRegionId = "DE", DeliveryAddressCity = "Hamburg" }.insert();
+        var lineAddress = Database.Select<LogisticsPostalAddressBaseEntity>().Single(a => a.City == "Hamburg");
+        Assert.Equal(lineAddress.AddressRecId, SalesLine.findInventTransId("LOT-1").DeliveryPostalAddress);
+    }
+
+    [Fact]
     public void AReferencedWorkerThatDoesNotExistFailsTheSave()
     {
         var header = Header();
