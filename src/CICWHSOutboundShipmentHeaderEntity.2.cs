@@ -474,12 +474,12 @@ namespace Dynamics.AX.Application
 								PredefinedFunctions.AddToContainer(_logisticsPostalAddress.ValidFrom, 1, uniqueFieldValuesCon);
 								string errorMessage = "";
 								// Only keys set on the buffer are listed, each as "'name': value,
-								// " using the value held by the matching record.
+								// " using the value held by the buffer.
 								for (int i = 1; i <= PredefinedFunctions.qlen(uniqueFieldNamesCon); i++)
 								{
 									if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(uniqueFieldValuesCon, i)))
 									{
-										errorMessage = PlusHelper.Plus(errorMessage, PredefinedFunctions.strfmt("'%1': %2, ", new object[] { PredefinedFunctions.qpeek(uniqueFieldNamesCon, i), PredefinedFunctions.qpeek(matchingFieldValuesCon, i) }));
+										errorMessage = PlusHelper.Plus(errorMessage, PredefinedFunctions.strfmt("'%1': %2, ", new object[] { PredefinedFunctions.qpeek(uniqueFieldNamesCon, i), PredefinedFunctions.qpeek(uniqueFieldValuesCon, i) }));
 									}
 								}
 

@@ -94,7 +94,7 @@ public class EntityWriteTests
             // The extension's key names no address: the address step refuses, and the shipment is never written.
             location = 8;
             var refused = Assert.Throws<XppException>(() => new CICWHSOutboundShipmentHeaderEntity { ShipmentId = "SH-1", OutboundLoadId = "LOAD-1" }.insert());
-            Assert.Equal("No record of data source LogisticsPostalAddress was found with the key 'Location': 0.", refused.Message);
+            Assert.Equal("No record of data source LogisticsPostalAddress was found with the key 'Location': 8.", refused.Message);
             Assert.False(WHSShipmentTable.exist("SH-1"));
 
             DataEntityPersister.InstalledMapExtensions[0] = ctx => ctx.getRuntimeContextByName("LogisticsPostalAddress").setBuffer(address);
