@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                             // buffer.
                             if (buffer == null || EqualHelper.Equal(buffer.RecId, 0))
                             {
-                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Delete);
+                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
                             }
                         }
                     }
@@ -578,7 +578,7 @@ namespace Dynamics.AX.Application
                             // Short-circuit order again keeps the RecId read off a null buffer.
                             if (buffer == null || EqualHelper.Equal(buffer.RecId, 0))
                             {
-                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Delete);
+                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
                             }
                         }
                     }
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
 
                             if (buffer == null || EqualHelper.Equal(buffer.RecId, 0))
                             {
-                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Delete);
+                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
                             }
                         }
                     }
@@ -1039,7 +1039,7 @@ namespace Dynamics.AX.Application
 
                             if (buffer == null || EqualHelper.Equal(buffer.RecId, 0))
                             {
-                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Delete);
+                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
                             }
                         }
                     }
@@ -1196,7 +1196,7 @@ namespace Dynamics.AX.Application
 
                             if (buffer == null || EqualHelper.Equal(buffer.RecId, 0))
                             {
-                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Delete);
+                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
                             }
                         }
                     }
@@ -1310,7 +1310,7 @@ namespace Dynamics.AX.Application
 
                             if (buffer == null || EqualHelper.Equal(buffer.RecId, 0))
                             {
-                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Delete);
+                                entityRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
                             }
                         }
                     }
