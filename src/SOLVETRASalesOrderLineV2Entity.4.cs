@@ -519,12 +519,12 @@ namespace Dynamics.AX.Application
                     _allowedToEdit = this.allowEditCheckFailed(PredefinedFunctions.Fieldid2pname(SOLVETRASalesOrderLineV2Entity.__k_SOLVETRASalesOrderLineV2EntityId, SOLVETRASalesOrderLineV2Entity.__k_WillAutomaticInventoryReservationConsiderBatchAttributes_ID, 1));
                 }
 
-                // A changed catch weight quantity on an item that is not a catch weight item sets
-                // _allowedToEdit from whether the line's PdsCWQty is 0. Example: PdsCWQty 0 gives
-                // true, and PdsCWQty 2.5 gives false.
+                // A changed catch weight quantity on an item that is not a catch weight item
+                // clears _allowedToEdit unless the line's PdsCWQty is 0. Example: PdsCWQty 0 keeps
+                // the earlier result, and PdsCWQty 2.5 gives false.
                 if (this.isFieldModified(SOLVETRASalesOrderLineV2Entity.__k_OrderedCatchWeightQuantity_ID) && Dynamics.AX.Application.InventTable.find(_salesLine.ItemId).pdsCWItem() == NoYes.No)
                 {
-                    _allowedToEdit = EqualHelper.Equal(_salesLine.PdsCWQty, 0);
+                    _allowedToEdit = _allowedToEdit && EqualHelper.Equal(_salesLine.PdsCWQty, 0);
                 }
 
                 if (!_allowedToEdit)
