@@ -146,13 +146,13 @@ namespace Dynamics.AX.Application
                                     // The loop bound is qlen of the names array, which is one
                                     // here. A field is listed only when its incoming value passes
                                     // the X++ truth test, and each listed field appends the quoted
-                                    // field name, a colon and its entry from localValues, followed
+                                    // field name, a colon and its entry from recordValues, followed
                                     // by a comma and a space.
                                     for (int i = 1; i <= PredefinedFunctions.qlen(duplicateFields); i++)
                                     {
                                         if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(recordValues, i)))
                                         {
-                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(localValues, i) }));
+                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(recordValues, i) }));
                                         }
                                     }
 
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                                     {
                                         if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(recordValues, i)))
                                         {
-                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(localValues, i) }));
+                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(recordValues, i) }));
                                         }
                                     }
 
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
                                     {
                                         if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(recordValues, i)))
                                         {
-                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(localValues, i) }));
+                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(recordValues, i) }));
                                         }
                                     }
 
@@ -678,7 +678,7 @@ namespace Dynamics.AX.Application
                                     {
                                         if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(recordValues, i)))
                                         {
-                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(localValues, i) }));
+                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(recordValues, i) }));
                                         }
                                     }
 
@@ -751,7 +751,7 @@ namespace Dynamics.AX.Application
                                     {
                                         if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(recordValues, i)))
                                         {
-                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(localValues, i) }));
+                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(recordValues, i) }));
                                         }
                                     }
 
@@ -826,7 +826,7 @@ namespace Dynamics.AX.Application
                                     {
                                         if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(recordValues, i)))
                                         {
-                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(localValues, i) }));
+                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(recordValues, i) }));
                                         }
                                     }
 
@@ -896,7 +896,7 @@ namespace Dynamics.AX.Application
                                     {
                                         if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(recordValues, i)))
                                         {
-                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(localValues, i) }));
+                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(recordValues, i) }));
                                         }
                                     }
 
@@ -979,7 +979,7 @@ namespace Dynamics.AX.Application
                                     {
                                         if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(recordValues, i)))
                                         {
-                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(localValues, i) }));
+                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(recordValues, i) }));
                                         }
                                     }
 
@@ -1137,7 +1137,7 @@ namespace Dynamics.AX.Application
                                     {
                                         if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(recordValues, i)))
                                         {
-                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(localValues, i) }));
+                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(recordValues, i) }));
                                         }
                                     }
 
@@ -1249,7 +1249,7 @@ namespace Dynamics.AX.Application
                                     {
                                         if (TrueFalseHelper.TrueFalse(PredefinedFunctions.qpeek(recordValues, i)))
                                         {
-                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(localValues, i) }));
+                                            duplicateValues = duplicateValues + (PredefinedFunctions.strfmt(@"'%1': %2, ", new object[] { PredefinedFunctions.qpeek(duplicateFields, i), PredefinedFunctions.qpeek(recordValues, i) }));
                                         }
                                     }
 

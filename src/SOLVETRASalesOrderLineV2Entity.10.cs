@@ -146,18 +146,16 @@ namespace Dynamics.AX.Application
                                     // message.
                                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)))
                                     {
-                                        // The printed value comes from thisValue, that is from the
-                                        // row returned by the conflict check, while the decision
-                                        // to print it comes from otherValue.
-                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(thisValue, i)));
+                                        // The printed value is the incoming one from otherValue.
+                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)));
                                     }
                                 }
                                 // Removes the last two characters, the trailing comma and space.
-                                // For example, with only Name filled and the found row's Name
-                                // shown as V, keyValue is "'Name': V, " of length 11; delstr from
-                                // position 10 for 2 characters leaves "'Name': V". The guard above
-                                // makes sure at least one pair was appended, so the string is
-                                // never shorter than the two characters removed.
+                                // For example, with only Name filled as V, keyValue is
+                                // "'Name': V, " of length 11; delstr from position 10 for 2
+                                // characters leaves "'Name': V". The guard above makes sure at
+                                // least one pair was appended, so the string is never shorter
+                                // than the two characters removed.
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);
                                 // checkFailed records the formatted label text, filled with the
                                 // data source name and the key list, as an error before the
@@ -230,7 +228,7 @@ namespace Dynamics.AX.Application
                                 {
                                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)))
                                     {
-                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(thisValue, i)));
+                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)));
                                     }
                                 }
                                 // Strips the final ", " from the key list; the guard above ensures
@@ -329,7 +327,7 @@ namespace Dynamics.AX.Application
                                 {
                                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)))
                                     {
-                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(thisValue, i)));
+                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)));
                                     }
                                 }
                                 // Drops the trailing separator before the label is formatted with
@@ -387,7 +385,7 @@ namespace Dynamics.AX.Application
                                 {
                                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)))
                                     {
-                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(thisValue, i)));
+                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)));
                                     }
                                 }
                                 // With a single key of length k and value v, the string is
@@ -534,7 +532,7 @@ namespace Dynamics.AX.Application
                                 {
                                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)))
                                     {
-                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(thisValue, i)));
+                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)));
                                     }
                                 }
                                 // Removes the trailing separator from the single "'SalesLine':
@@ -593,7 +591,7 @@ namespace Dynamics.AX.Application
                                 {
                                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)))
                                     {
-                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(thisValue, i)));
+                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)));
                                     }
                                 }
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);
@@ -648,7 +646,7 @@ namespace Dynamics.AX.Application
                                 {
                                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)))
                                     {
-                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(thisValue, i)));
+                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)));
                                     }
                                 }
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);
@@ -708,7 +706,7 @@ namespace Dynamics.AX.Application
                                     // just FiscalDocumentTypeId.
                                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)))
                                     {
-                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(thisValue, i)));
+                                        keyValue = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("'%1': %2, ", Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(keys, i), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(otherValue, i)));
                                     }
                                 }
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);

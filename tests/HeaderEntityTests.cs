@@ -88,7 +88,7 @@ public class HeaderEntityTests
         var header = Header();
         header.OrderResponsiblePersonnelNumber = "W-404";
         Assert.Throws<XppException>(() => header.insert());
-        Assert.Contains(Global.Infolog, m => m.Contains("HcmWorker_OrderResponsible"));
+        Assert.Contains(Global.Infolog, m => m.Contains("HcmWorker_OrderResponsible was found with the key 'PersonnelNumber': W-404"));
         Assert.Empty(Database.Select<SalesTable>());
     }
 }

@@ -59,6 +59,7 @@ public class LineEntityTests
         var entity = Line("LOT-1");
         entity.SalesProductCategoryName = "No such category";
         Assert.Throws<XppException>(() => entity.insert());
+        Assert.Contains(Global.Infolog, m => m.Contains("'Name': No such category"));
         Assert.Empty(Database.Select<SalesLine>());
     }
 
