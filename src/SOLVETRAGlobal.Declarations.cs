@@ -7,15 +7,15 @@ namespace Dynamics.AX.Application
     public sealed partial class SOLVETRAGlobal
     {
         /// <summary>A chain-of-command link for statusPending.</summary>
-        public delegate string bo();
+        public delegate string StatusPendingDelegate();
 
         private static int __k_SOLVETRAGlobalId;
         private static string __k_SOLVETRAStatus_Pending;
 
         /// <summary>Pre and post event handlers of statusPending.</summary>
-        public static event XppPrePostEventHandler nc;
-        public static event XppPrePostEventHandler nd;
+        public static event XppPrePostEventHandler statusPendingPreHandler;
+        public static event XppPrePostEventHandler statusPendingPostHandler;
 
-        private Dictionary<string, Stack<int>> ne;
+        private Dictionary<string, Stack<int>> callStacks;
     }
 }

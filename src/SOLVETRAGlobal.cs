@@ -106,20 +106,20 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Landavio\\AxClass_SOLVETRAGlobal.xpp", "Dynamics.AX.Application.SOLVETRAGlobal::statusPending", 8u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:SOLVETRAGlobal.statusPending", 1, "Landavio");
-                if (nc != null || nd != null)
+                if (statusPendingPreHandler != null || statusPendingPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (nc != null)
+                    if (statusPendingPreHandler != null)
                     {
-                        nc.Invoke(args);
+                        statusPendingPreHandler.Invoke(args);
                     }
                 }
                 result = SOLVETRAStatus_Pending;
-                if (nd != null)
+                if (statusPendingPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    nd.Invoke(args);
+                    statusPendingPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -136,23 +136,23 @@ namespace Dynamics.AX.Application
 
         private Stack<int> getCallStackForMethod(string methodName)
         {
-            if (ne == null)
+            if (callStacks == null)
             {
-                ne = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (ne.TryGetValue(methodName, out stack))
+            if (callStacks.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            ne.Add(methodName, stack);
+            callStacks.Add(methodName, stack);
             return stack;
         }
 
         private void removeCallStackForMethod(string methodName)
         {
-            ne.Remove(methodName);
+            callStacks.Remove(methodName);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
 
         public class SOLVETRAGlobalCoCHelper
         {
-            public static List<bo> statusPendingList = new List<bo>(4);
+            public static List<StatusPendingDelegate> statusPendingList = new List<StatusPendingDelegate>(4);
             static SOLVETRAGlobalCoCHelper()
             {
             }

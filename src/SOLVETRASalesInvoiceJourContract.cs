@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = SOLVETRASalesInvoiceJourContractCoCHelper.sd(this, _invoiceId, _parmInvoiceId);
+					result = SOLVETRASalesInvoiceJourContractCoCHelper.nextParmInvoiceId(this, _invoiceId, _parmInvoiceId);
 				}
 				finally
 				{
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = SOLVETRASalesInvoiceJourContractCoCHelper.se(this, _voucher, _parmVoucher);
+					result = SOLVETRASalesInvoiceJourContractCoCHelper.nextParmVoucher(this, _voucher, _parmVoucher);
 				}
 				finally
 				{
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = SOLVETRASalesInvoiceJourContractCoCHelper.sf(this, _SOLVETRAStatus, _parmSOLVETRAStatus);
+					result = SOLVETRASalesInvoiceJourContractCoCHelper.nextParmSOLVETRAStatus(this, _SOLVETRAStatus, _parmSOLVETRAStatus);
 				}
 				finally
 				{
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = SOLVETRASalesInvoiceJourContractCoCHelper.sg(this, _SOLVETRAGroceryStatus, _parmSOLVETRAGroceryStatus);
+					result = SOLVETRASalesInvoiceJourContractCoCHelper.nextParmSOLVETRAGroceryStatus(this, _SOLVETRAGroceryStatus, _parmSOLVETRAGroceryStatus);
 				}
 				finally
 				{
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = SOLVETRASalesInvoiceJourContractCoCHelper.sh(this, _SOLVETRAOrderChange, _parmSOLVETRAOrderChange);
+					result = SOLVETRASalesInvoiceJourContractCoCHelper.nextParmSOLVETRAOrderChange(this, _SOLVETRAOrderChange, _parmSOLVETRAOrderChange);
 				}
 				finally
 				{
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
             
 
                 [DebuggerHidden]
-                public static String sd(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
+                public static String nextParmInvoiceId(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
                 {
                     Stack<int> __k__stack = instance.__k_BuildStack("parmInvoiceId");
                     Stack<int> chainStack = __k__stack;
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
                 
 
                 [DebuggerHidden]
-                public static String se(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
+                public static String nextParmVoucher(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
                 {
                     Stack<int> __k__stack = instance.__k_BuildStack("parmVoucher");
                     Stack<int> chainStack = __k__stack;
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
                 
 
                 [DebuggerHidden]
-                public static String sf(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
+                public static String nextParmSOLVETRAStatus(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
                 {
                     Stack<int> __k__stack = instance.__k_BuildStack("parmSOLVETRAStatus");
                     Stack<int> chainStack = __k__stack;
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
                 
 
                 [DebuggerHidden]
-                public static String sg(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
+                public static String nextParmSOLVETRAGroceryStatus(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
                 {
                     Stack<int> __k__stack = instance.__k_BuildStack("parmSOLVETRAGroceryStatus");
                     Stack<int> chainStack = __k__stack;
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application
                 
 
                 [DebuggerHidden]
-                public static String sh(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
+                public static String nextParmSOLVETRAOrderChange(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
                 {
                     Stack<int> __k__stack = instance.__k_BuildStack("parmSOLVETRAOrderChange");
                     Stack<int> chainStack = __k__stack;

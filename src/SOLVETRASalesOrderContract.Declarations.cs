@@ -13,28 +13,28 @@ namespace Dynamics.AX.Application
         private string SOLVETRAStatus;
         private string SOLVETRAGroceryStatus;
         private string SOLVETRAOrderChange;
-        public delegate string bx(SOLVETRASalesOrderContract instance, string arg0);
-        public delegate string bz(SOLVETRASalesOrderContract instance, string arg0);
-        public delegate string ca(SOLVETRASalesOrderContract instance, string arg0);
-        public delegate string cb(SOLVETRASalesOrderContract instance, string arg0);
-        public event XppPrePostEventHandler ov;
-        public event XppPrePostEventHandler ow;
-        public event XppPrePostEventHandler ox;
-        public event XppPrePostEventHandler oy;
-        public event XppPrePostEventHandler oz;
-        public event XppPrePostEventHandler pa;
-        public event XppPrePostEventHandler pb;
-        public event XppPrePostEventHandler pc;
-        private Dictionary<string, Stack<int>> pd;
+        public delegate string parmSalesIdDelegate(SOLVETRASalesOrderContract instance, string arg0);
+        public delegate string parmSOLVETRAStatusDelegate(SOLVETRASalesOrderContract instance, string arg0);
+        public delegate string parmSOLVETRAGroceryStatusDelegate(SOLVETRASalesOrderContract instance, string arg0);
+        public delegate string parmSOLVETRAOrderChangeDelegate(SOLVETRASalesOrderContract instance, string arg0);
+        public event XppPrePostEventHandler parmSalesIdPreHandler;
+        public event XppPrePostEventHandler parmSalesIdPostHandler;
+        public event XppPrePostEventHandler parmSOLVETRAStatusPreHandler;
+        public event XppPrePostEventHandler parmSOLVETRAStatusPostHandler;
+        public event XppPrePostEventHandler parmSOLVETRAGroceryStatusPreHandler;
+        public event XppPrePostEventHandler parmSOLVETRAGroceryStatusPostHandler;
+        public event XppPrePostEventHandler parmSOLVETRAOrderChangePreHandler;
+        public event XppPrePostEventHandler parmSOLVETRAOrderChangePostHandler;
+        private Dictionary<string, Stack<int>> callStacks;
         public partial class SOLVETRASalesOrderContractCoCHelper
         {
-            public static List<bx> parmSalesIdList;
+            public static List<parmSalesIdDelegate> parmSalesIdList;
             public static List<Type> parmSalesIdTypeList;
-            public static List<bz> parmSOLVETRAStatusList;
+            public static List<parmSOLVETRAStatusDelegate> parmSOLVETRAStatusList;
             public static List<Type> parmSOLVETRAStatusTypeList;
-            public static List<ca> parmSOLVETRAGroceryStatusList;
+            public static List<parmSOLVETRAGroceryStatusDelegate> parmSOLVETRAGroceryStatusList;
             public static List<Type> parmSOLVETRAGroceryStatusTypeList;
-            public static List<cb> parmSOLVETRAOrderChangeList;
+            public static List<parmSOLVETRAOrderChangeDelegate> parmSOLVETRAOrderChangeList;
             public static List<Type> parmSOLVETRAOrderChangeTypeList;
         }
     }

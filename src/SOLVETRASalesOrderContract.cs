@@ -88,13 +88,13 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Landavio\\AxClass_SOLVETRASalesOrderContract.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderContract::parmSalesId", 14u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:SOLVETRASalesOrderContract.parmSalesId", 1, "Landavio");
-                if (this.ov != null || this.ow != null)
+                if (this.parmSalesIdPreHandler != null || this.parmSalesIdPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (this.ov != null)
+                    if (this.parmSalesIdPreHandler != null)
                     {
                         eventArgs.addArg("_salesId", EdtHelper.GetEdtStringTruncated(_salesId, "SalesId"));
-                        this.ov.Invoke(eventArgs);
+                        this.parmSalesIdPreHandler.Invoke(eventArgs);
                         _salesId = CastHelper.ObjectToString(eventArgs.getArg("_salesId"));
                     }
                 }
@@ -105,12 +105,12 @@ namespace Dynamics.AX.Application
 
                 ___Result = this.salesId;
 
-                if (this.ow != null)
+                if (this.parmSalesIdPostHandler != null)
                 {
                     eventArgs.setArg("_salesId", _salesId);
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(___Result);
-                    this.ow.Invoke(eventArgs);
+                    this.parmSalesIdPostHandler.Invoke(eventArgs);
                     ___Result = CastHelper.ObjectToString(eventArgs.getReturnValue());
                 }
             }
@@ -165,13 +165,13 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Landavio\\AxClass_SOLVETRASalesOrderContract.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderContract::parmSOLVETRAStatus", 21u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:SOLVETRASalesOrderContract.parmSOLVETRAStatus", 1, "Landavio");
-                if (this.ox != null || this.oy != null)
+                if (this.parmSOLVETRAStatusPreHandler != null || this.parmSOLVETRAStatusPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (this.ox != null)
+                    if (this.parmSOLVETRAStatusPreHandler != null)
                     {
                         eventArgs.addArg("_SOLVETRAStatus", EdtHelper.GetEdtStringTruncated(_SOLVETRAStatus, "SOLVETRAStatus"));
-                        this.ox.Invoke(eventArgs);
+                        this.parmSOLVETRAStatusPreHandler.Invoke(eventArgs);
                         _SOLVETRAStatus = CastHelper.ObjectToString(eventArgs.getArg("_SOLVETRAStatus"));
                     }
                 }
@@ -182,12 +182,12 @@ namespace Dynamics.AX.Application
 
                 ___Result = this.SOLVETRAStatus;
 
-                if (this.oy != null)
+                if (this.parmSOLVETRAStatusPostHandler != null)
                 {
                     eventArgs.setArg("_SOLVETRAStatus", _SOLVETRAStatus);
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(___Result);
-                    this.oy.Invoke(eventArgs);
+                    this.parmSOLVETRAStatusPostHandler.Invoke(eventArgs);
                     ___Result = CastHelper.ObjectToString(eventArgs.getReturnValue());
                 }
             }
@@ -242,13 +242,13 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Landavio\\AxClass_SOLVETRASalesOrderContract.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderContract::parmSOLVETRAGroceryStatus", 28u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:SOLVETRASalesOrderContract.parmSOLVETRAGroceryStatus", 1, "Landavio");
-                if (this.oz != null || this.pa != null)
+                if (this.parmSOLVETRAGroceryStatusPreHandler != null || this.parmSOLVETRAGroceryStatusPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (this.oz != null)
+                    if (this.parmSOLVETRAGroceryStatusPreHandler != null)
                     {
                         eventArgs.addArg("_SOLVETRAGroceryStatus", EdtHelper.GetEdtStringTruncated(_SOLVETRAGroceryStatus, "CICGROCERYSTATUS"));
-                        this.oz.Invoke(eventArgs);
+                        this.parmSOLVETRAGroceryStatusPreHandler.Invoke(eventArgs);
                         _SOLVETRAGroceryStatus = CastHelper.ObjectToString(eventArgs.getArg("_SOLVETRAGroceryStatus"));
                     }
                 }
@@ -259,12 +259,12 @@ namespace Dynamics.AX.Application
 
                 ___Result = this.SOLVETRAGroceryStatus;
 
-                if (this.pa != null)
+                if (this.parmSOLVETRAGroceryStatusPostHandler != null)
                 {
                     eventArgs.setArg("_SOLVETRAGroceryStatus", _SOLVETRAGroceryStatus);
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(___Result);
-                    this.pa.Invoke(eventArgs);
+                    this.parmSOLVETRAGroceryStatusPostHandler.Invoke(eventArgs);
                     ___Result = CastHelper.ObjectToString(eventArgs.getReturnValue());
                 }
             }
@@ -319,13 +319,13 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Landavio\\AxClass_SOLVETRASalesOrderContract.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderContract::parmSOLVETRAOrderChange", 35u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:SOLVETRASalesOrderContract.parmSOLVETRAOrderChange", 1, "Landavio");
-                if (this.pb != null || this.pc != null)
+                if (this.parmSOLVETRAOrderChangePreHandler != null || this.parmSOLVETRAOrderChangePostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (this.pb != null)
+                    if (this.parmSOLVETRAOrderChangePreHandler != null)
                     {
                         eventArgs.addArg("_SOLVETRAOrderChange", EdtHelper.GetEdtStringTruncated(_SOLVETRAOrderChange, "SOLVETRAOrderChange"));
-                        this.pb.Invoke(eventArgs);
+                        this.parmSOLVETRAOrderChangePreHandler.Invoke(eventArgs);
                         _SOLVETRAOrderChange = CastHelper.ObjectToString(eventArgs.getArg("_SOLVETRAOrderChange"));
                     }
                 }
@@ -336,12 +336,12 @@ namespace Dynamics.AX.Application
 
                 ___Result = this.SOLVETRAOrderChange;
 
-                if (this.pc != null)
+                if (this.parmSOLVETRAOrderChangePostHandler != null)
                 {
                     eventArgs.setArg("_SOLVETRAOrderChange", _SOLVETRAOrderChange);
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(___Result);
-                    this.pc.Invoke(eventArgs);
+                    this.parmSOLVETRAOrderChangePostHandler.Invoke(eventArgs);
                     ___Result = CastHelper.ObjectToString(eventArgs.getReturnValue());
                 }
             }
@@ -359,23 +359,23 @@ namespace Dynamics.AX.Application
 
         private System.Collections.Generic.Stack<int> getChainStack(string key)
         {
-            if (this.pd == null)
+            if (this.callStacks == null)
             {
-                this.pd = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                this.callStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> stack = null;
-            if (this.pd.TryGetValue(key, out stack))
+            if (this.callStacks.TryGetValue(key, out stack))
             {
                 return stack;
             }
             stack = new System.Collections.Generic.Stack<int>();
-            this.pd.Add(key, stack);
+            this.callStacks.Add(key, stack);
             return stack;
         }
 
         private void removeChainStack(string key)
         {
-            this.pd.Remove(key);
+            this.callStacks.Remove(key);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -457,13 +457,13 @@ namespace Dynamics.AX.Application
         {
             static SOLVETRASalesOrderContractCoCHelper()
             {
-                SOLVETRASalesOrderContractCoCHelper.parmSalesIdList = new System.Collections.Generic.List<SOLVETRASalesOrderContract.bx>(4);
+                SOLVETRASalesOrderContractCoCHelper.parmSalesIdList = new System.Collections.Generic.List<SOLVETRASalesOrderContract.parmSalesIdDelegate>(4);
                 SOLVETRASalesOrderContractCoCHelper.parmSalesIdTypeList = new System.Collections.Generic.List<global::System.Type>(4);
-                SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAStatusList = new System.Collections.Generic.List<SOLVETRASalesOrderContract.bz>(4);
+                SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAStatusList = new System.Collections.Generic.List<SOLVETRASalesOrderContract.parmSOLVETRAStatusDelegate>(4);
                 SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAStatusTypeList = new System.Collections.Generic.List<global::System.Type>(4);
-                SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAGroceryStatusList = new System.Collections.Generic.List<SOLVETRASalesOrderContract.ca>(4);
+                SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAGroceryStatusList = new System.Collections.Generic.List<SOLVETRASalesOrderContract.parmSOLVETRAGroceryStatusDelegate>(4);
                 SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAGroceryStatusTypeList = new System.Collections.Generic.List<global::System.Type>(4);
-                SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAOrderChangeList = new System.Collections.Generic.List<SOLVETRASalesOrderContract.cb>(4);
+                SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAOrderChangeList = new System.Collections.Generic.List<SOLVETRASalesOrderContract.parmSOLVETRAOrderChangeDelegate>(4);
                 SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAOrderChangeTypeList = new System.Collections.Generic.List<global::System.Type>(4);
             }
 
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSalesIdList.Count)
                         {
-                            SOLVETRASalesOrderContract.bx wrapper = SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSalesIdList[num];
+                            SOLVETRASalesOrderContract.parmSalesIdDelegate wrapper = SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSalesIdList[num];
                             chainStack.Pop();
                             chainStack.Push(num + 1);
                             return wrapper(instance, arg0);
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAStatusList.Count)
                         {
-                            SOLVETRASalesOrderContract.bz wrapper = SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAStatusList[num];
+                            SOLVETRASalesOrderContract.parmSOLVETRAStatusDelegate wrapper = SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAStatusList[num];
                             chainStack.Pop();
                             chainStack.Push(num + 1);
                             return wrapper(instance, arg0);
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAGroceryStatusList.Count)
                         {
-                            SOLVETRASalesOrderContract.ca wrapper = SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAGroceryStatusList[num];
+                            SOLVETRASalesOrderContract.parmSOLVETRAGroceryStatusDelegate wrapper = SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAGroceryStatusList[num];
                             chainStack.Pop();
                             chainStack.Push(num + 1);
                             return wrapper(instance, arg0);
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAOrderChangeList.Count)
                         {
-                            SOLVETRASalesOrderContract.cb wrapper = SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAOrderChangeList[num];
+                            SOLVETRASalesOrderContract.parmSOLVETRAOrderChangeDelegate wrapper = SOLVETRASalesOrderContract.SOLVETRASalesOrderContractCoCHelper.parmSOLVETRAOrderChangeList[num];
                             chainStack.Pop();
                             chainStack.Push(num + 1);
                             return wrapper(instance, arg0);

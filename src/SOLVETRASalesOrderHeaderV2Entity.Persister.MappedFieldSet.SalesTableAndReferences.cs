@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
       private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
         {
           [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-          protected virtual bool isAnyMappedDataSourceFieldSet_DS1([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool @as = true)
+          protected virtual bool isAnyMappedDataSourceFieldSet_DS1([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool ignoreDisabledConfigKey = true)
           {
             unchecked
             {
@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
               {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/Landavio/bin/GeneratedXppSource/DataEntityView_SOLVETRASalesOrderHeaderV2Entity+__Persister__.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 3232u);
                 sessionStateEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, "Landavio");
-                if ((@as))
+                if ((ignoreDisabledConfigKey))
                   disabledConfigKey = null;
                 bool __localReturn = false;
                   do
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
           }
 
           [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-          protected virtual bool isAnyMappedDataSourceFieldSet_DS2([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool @as = true)
+          protected virtual bool isAnyMappedDataSourceFieldSet_DS2([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool ignoreDisabledConfigKey = true)
           {
             unchecked
             {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
               {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/Landavio/bin/GeneratedXppSource/DataEntityView_SOLVETRASalesOrderHeaderV2Entity+__Persister__.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 3242u);
                 sessionStateEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 1, "Landavio");
-                if ((@as))
+                if ((ignoreDisabledConfigKey))
                   disabledConfigKey = null;
                 bool __localReturn = false;
                   do
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
           }
 
           [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-          protected virtual bool isAnyMappedDataSourceFieldSet_DS3([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool @as = true)
+          protected virtual bool isAnyMappedDataSourceFieldSet_DS3([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool ignoreDisabledConfigKey = true)
           {
             unchecked
             {
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
               {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/Landavio/bin/GeneratedXppSource/DataEntityView_SOLVETRASalesOrderHeaderV2Entity+__Persister__.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 3252u);
                 sessionStateEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 1, "Landavio");
-                if ((@as))
+                if ((ignoreDisabledConfigKey))
                   disabledConfigKey = null;
                 bool __localReturn = false;
                   do
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
           }
 
           [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-          protected virtual bool isAnyMappedDataSourceFieldSet_DS4([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool @as = true)
+          protected virtual bool isAnyMappedDataSourceFieldSet_DS4([global::System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity _solveTraSalesOrderHeaderV2Entity, [global::System.Runtime.InteropServices.In()] string disabledConfigKey = null, [global::System.Runtime.InteropServices.In()] bool ignoreDisabledConfigKey = true)
           {
             unchecked
             {
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
               {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/Landavio/bin/GeneratedXppSource/DataEntityView_SOLVETRASalesOrderHeaderV2Entity+__Persister__.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderHeaderV2Entity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 3262u);
                 sessionStateEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 1, "Landavio");
-                if ((@as))
+                if ((ignoreDisabledConfigKey))
                   disabledConfigKey = null;
                 bool __localReturn = false;
                   do

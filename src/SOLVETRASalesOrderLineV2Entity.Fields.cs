@@ -31,12 +31,12 @@ namespace Dynamics.AX.Application
         /// Passes the int straight to the Common base constructor and does no setup of its own, so
         /// no field is given a value here.
         /// </summary>
-        public SOLVETRASalesOrderLineV2Entity(int @as) : base(@as) {} 
+        public SOLVETRASalesOrderLineV2Entity(int tableId) : base(tableId) {} 
         /// <summary>
         /// Like the int overload, this forwards the ICursor to the Common base unchanged and sets
         /// no field itself.
         /// </summary>
-        public SOLVETRASalesOrderLineV2Entity(ICursor @as ) : base(@as) {} 
+        public SOLVETRASalesOrderLineV2Entity(ICursor cursor) : base(cursor) {} 
 
 
         /// <summary>

@@ -58,18 +58,15 @@ namespace Dynamics.AX.Application
                     {
                         // The concrete table is fetched a second time and cast, because the type
                         // test above does not keep the cast result.
-                        global::Dynamics.AX.Application.PCClass @as = ((Common)_ecoResCategory).GetConcreteTable() as global::Dynamics.AX.Application.PCClass;
+                        global::Dynamics.AX.Application.PCClass pcClass = ((Common)_ecoResCategory).GetConcreteTable() as global::Dynamics.AX.Application.PCClass;
                         // A null cast result is replaced by a new PCClass record with a null
                         // cursor, so the extension call below always receives a record object.
-                        if ((object)@as == null)
+                        if ((object)pcClass == null)
                         {
-                            @as = new global::Dynamics.AX.Application.PCClass();
-                            @as.SetNullCursor();
+                            pcClass = new global::Dynamics.AX.Application.PCClass();
+                            pcClass.SetNullCursor();
                         }
                         ;
-                        // by refers to the same record as @as; the extension call and tracking
-                        // reset below both use it.
-                        global::Dynamics.AX.Application.PCClass by = @as;
                         // The PCClass branch depends on the configuration key named PC. With the
                         // key disabled, the derived record gets neither the extension call nor the
                         // tracking reset, while the base category mapping above has already run.
@@ -78,8 +75,8 @@ namespace Dynamics.AX.Application
                             // The extension hook is called again, now with the derived record, so
                             // extension logic can tell base and derived handling apart by the
                             // record type it receives.
-                            mapToDataSourceExtensions(_dataSourceCtx, by, _solveTraSalesOrderLineV2Entity);
-                            ((global::Dynamics.AX.Application.PCClass)((Common)by).GetConcreteTable()).trackFieldExternallySet(false);
+                            mapToDataSourceExtensions(_dataSourceCtx, pcClass, _solveTraSalesOrderLineV2Entity);
+                            ((global::Dynamics.AX.Application.PCClass)((Common)pcClass).GetConcreteTable()).trackFieldExternallySet(false);
                         }
                     }
 
@@ -266,22 +263,21 @@ namespace Dynamics.AX.Application
                     // extension call and tracking reset, and no fields are mapped into it.
                     if (((Common)_ecoResCategory_IntrastatCommodity).GetConcreteTable() is global::Dynamics.AX.Application.PCClass)
                     {
-                        global::Dynamics.AX.Application.PCClass @as = ((Common)_ecoResCategory_IntrastatCommodity).GetConcreteTable() as global::Dynamics.AX.Application.PCClass;
+                        global::Dynamics.AX.Application.PCClass pcClass = ((Common)_ecoResCategory_IntrastatCommodity).GetConcreteTable() as global::Dynamics.AX.Application.PCClass;
                         // If the cast yields null, a new PCClass record with a null cursor is
                         // used, so the calls below receive a record object.
-                        if ((object)@as == null)
+                        if ((object)pcClass == null)
                         {
-                            @as = new global::Dynamics.AX.Application.PCClass();
-                            @as.SetNullCursor();
+                            pcClass = new global::Dynamics.AX.Application.PCClass();
+                            pcClass.SetNullCursor();
                         }
                         ;
-                        global::Dynamics.AX.Application.PCClass by = @as;
                         // The derived-record handling is again gated by the configuration key
                         // named PC; the Code mapping above runs either way.
                         if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("PC")))
                         {
-                            mapToDataSourceExtensions(_dataSourceCtx, by, _solveTraSalesOrderLineV2Entity);
-                            ((global::Dynamics.AX.Application.PCClass)((Common)by).GetConcreteTable()).trackFieldExternallySet(false);
+                            mapToDataSourceExtensions(_dataSourceCtx, pcClass, _solveTraSalesOrderLineV2Entity);
+                            ((global::Dynamics.AX.Application.PCClass)((Common)pcClass).GetConcreteTable()).trackFieldExternallySet(false);
                         }
                     }
 

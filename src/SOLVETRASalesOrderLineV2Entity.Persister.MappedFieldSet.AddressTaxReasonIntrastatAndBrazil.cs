@@ -1,8 +1,8 @@
 /*
  * Decides, for a sales order line entity record, whether any value was set in the fields that come
  * from one mapped data source, with one method per data source. Each method first drops the
- * supplied disabledConfigKey when its @as flag is true, then asks the entity through isFieldSet
- * about each of that source's fields in turn. The first field found set ends the method with true.
+ * supplied disabledConfigKey when its ignoreDisabledConfigKey flag is true, then asks the entity
+ * through isFieldSet about each of that source's fields in turn. The first field found set ends the method with true.
  * If none is set, it hands the entity, the data source name as a literal string and the key to the
  * inherited isAnyMappedDataSourceExtensionFieldSet and returns that result. The nine methods share
  * no state and can be called in any order; being protected virtual, each one can be overridden
@@ -28,13 +28,13 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS7([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS7([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool ignoreDisabledConfigKey = true)
 			{
 #pragma warning disable 162 // unreachable code
-            // With @as true, the default, the caller's key is replaced by null before it reaches
-            // the helper; only a call made with false forwards it. For example, a call with
-            // ("KeyA", true) hands null to the helper, while ("KeyA", false) hands it "KeyA".
-            if(@as) disabledConfigKey = null;
+            // With ignoreDisabledConfigKey true, the default, the caller's key is replaced by null
+            // before it reaches the helper; only a call made with false forwards it. For example, a
+            // call with ("KeyA", true) hands null to the helper, while ("KeyA", false) hands it "KeyA".
+            if(ignoreDisabledConfigKey) disabledConfigKey = null;
             // Receives the helper's answer below, which becomes the result whenever none of the
             // direct field checks returns early.
             bool processed = false;
@@ -83,10 +83,10 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS8([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS8([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool ignoreDisabledConfigKey = true)
 			{
 #pragma warning disable 162 // unreachable code
-            if(@as) disabledConfigKey = null;
+            if(ignoreDisabledConfigKey) disabledConfigKey = null;
             bool processed = false;
             // The intrastat commodity source contributes a single field to this entity, so one
             // check decides the early return.
@@ -103,15 +103,15 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS9([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS9([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool ignoreDisabledConfigKey = true)
 			{
 #pragma warning disable 162 // unreachable code
-            if(@as) disabledConfigKey = null;
+            if(ignoreDisabledConfigKey) disabledConfigKey = null;
             bool processed = false;
             // The withholding tax item group source has only this code field on the entity.
             if (_solveTraSalesOrderLineV2Entity.isFieldSet(SOLVETRASalesOrderLineV2Entity.__k_ItemWithholdingTaxCodeGroupCode_ID)) return true;
             // Falls through to the helper with the withholding tax group heading source name,
-            // carrying the same @as handling of the key.
+            // carrying the same ignoreDisabledConfigKey handling of the key.
             processed = isAnyMappedDataSourceExtensionFieldSet(_solveTraSalesOrderLineV2Entity,"TaxWithholdItemGroupHeading_TH",disabledConfigKey);
             return processed;
 #pragma warning restore 162 // unreachable code
@@ -122,10 +122,10 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS10([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS10([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool ignoreDisabledConfigKey = true)
 			{
 #pragma warning disable 162 // unreachable code
-            if(@as) disabledConfigKey = null;
+            if(ignoreDisabledConfigKey) disabledConfigKey = null;
             bool processed = false;
             // A set credit note reason code alone is enough to report the credit note reason
             // source as touched.
@@ -142,10 +142,10 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS11([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS11([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool ignoreDisabledConfigKey = true)
 			{
 #pragma warning disable 162 // unreachable code
-            if(@as) disabledConfigKey = null;
+            if(ignoreDisabledConfigKey) disabledConfigKey = null;
             bool processed = false;
             // A single check on the intrastat special movement code covers this source's direct
             // fields.
@@ -162,10 +162,10 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS12([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS12([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool ignoreDisabledConfigKey = true)
 			{
 #pragma warning disable 162 // unreachable code
-            if(@as) disabledConfigKey = null;
+            if(ignoreDisabledConfigKey) disabledConfigKey = null;
             bool processed = false;
             // This source mixes record ids with values: the delivery CFOP and CFOP record ids, the
             // fiscal document type record id, a discount percentage and a service code. Any one of
@@ -187,10 +187,10 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS13([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS13([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool ignoreDisabledConfigKey = true)
 			{
 #pragma warning disable 162 // unreachable code
-            if(@as) disabledConfigKey = null;
+            if(ignoreDisabledConfigKey) disabledConfigKey = null;
             bool processed = false;
             // The delivery CFOP table source exposes only its code here. The record id that links
             // to it is checked under the Brazilian sales line source instead.
@@ -207,10 +207,10 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS14([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS14([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool ignoreDisabledConfigKey = true)
 			{
 #pragma warning disable 162 // unreachable code
-            if(@as) disabledConfigKey = null;
+            if(ignoreDisabledConfigKey) disabledConfigKey = null;
             bool processed = false;
             // The CFOP table source likewise exposes only its code, while its record id belongs to
             // the Brazilian sales line checks.
@@ -226,10 +226,10 @@ namespace Dynamics.AX.Application
             /// Augment this implementation to add checks for additional tables.
             /// </summary>
 						[EditorBrowsable(EditorBrowsableState.Never)]
-						protected virtual bool isAnyMappedDataSourceFieldSet_DS15([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool @as = true)
+						protected virtual bool isAnyMappedDataSourceFieldSet_DS15([In]SOLVETRASalesOrderLineV2Entity _solveTraSalesOrderLineV2Entity, [In]string disabledConfigKey = null, [In]bool ignoreDisabledConfigKey = true)
 			{
 #pragma warning disable 162 // unreachable code
-            if(@as) disabledConfigKey = null;
+            if(ignoreDisabledConfigKey) disabledConfigKey = null;
             bool processed = false;
             // The fiscal document type source contributes only its id here; its record id is
             // tested with the Brazilian sales line fields.

@@ -9,24 +9,24 @@ namespace Dynamics.AX.Application
     {
         private static int __k_SOLVETRAWorkLineContextId;
         private WHSWorkLine whsWorkLine;
-        private Dictionary<string, Stack<int>> oj;
+        private Dictionary<string, Stack<int>> callStacks;
         /// <summary>Chain-of-command links for dispose, current and parmWHSWorkLine.</summary>
-        public delegate void bu(SOLVETRAWorkLineContext instance);
-        public delegate SOLVETRAWorkLineContext bv();
-        public delegate WHSWorkLine bw(SOLVETRAWorkLineContext instance, WHSWorkLine _whsWorkLine);
-        /// <summary>Pre and post event handlers of dispose (od, oe), current (of, og) and parmWHSWorkLine (oh, oi).</summary>
-        public static event XppPrePostEventHandler od;
-        public static event XppPrePostEventHandler oe;
-        public static event XppPrePostEventHandler of;
-        public static event XppPrePostEventHandler og;
-        public static event XppPrePostEventHandler oh;
-        public static event XppPrePostEventHandler oi;
+        public delegate void DisposeDelegate(SOLVETRAWorkLineContext instance);
+        public delegate SOLVETRAWorkLineContext CurrentDelegate();
+        public delegate WHSWorkLine ParmWHSWorkLineDelegate(SOLVETRAWorkLineContext instance, WHSWorkLine _whsWorkLine);
+        /// <summary>Pre and post event handlers of dispose, current and parmWHSWorkLine.</summary>
+        public static event XppPrePostEventHandler disposePreHandler;
+        public static event XppPrePostEventHandler disposePostHandler;
+        public static event XppPrePostEventHandler currentPreHandler;
+        public static event XppPrePostEventHandler currentPostHandler;
+        public static event XppPrePostEventHandler parmWHSWorkLinePreHandler;
+        public static event XppPrePostEventHandler parmWHSWorkLinePostHandler;
         public partial class SOLVETRAWorkLineContextCoCHelper
         {
-            public static List<bu> disposeList;
+            public static List<DisposeDelegate> disposeList;
             public static List<Type> disposeTypeList;
-            public static List<bv> currentList;
-            public static List<bw> parmWHSWorkLineList;
+            public static List<CurrentDelegate> currentList;
+            public static List<ParmWHSWorkLineDelegate> parmWHSWorkLineList;
             public static List<Type> parmWHSWorkLineTypeList;
         }
     }

@@ -122,19 +122,19 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Landavio\\AxClass_SOLVETRAWorkLineContext.xpp", "Dynamics.AX.Application.SOLVETRAWorkLineContext::dispose", 20u);
                 enteringNewScope = ManagedSessionState.EnterPublisherScope("class:SOLVETRAWorkLineContext.dispose", 1, "Landavio");
-                if (od != null || oe != null)
+                if (disposePreHandler != null || disposePostHandler != null)
                 {
                     __xpp_args_prepost = new XppPrePostArgs(this);
-                    if (od != null)
+                    if (disposePreHandler != null)
                     {
-                        od(__xpp_args_prepost);
+                        disposePreHandler(__xpp_args_prepost);
                     }
                 }
                 global::Dynamics.AX.Application.SOLVETRAWorkLineContext.instance = null;
-                if (oe != null)
+                if (disposePostHandler != null)
                 {
                     __xpp_args_prepost.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    oe(__xpp_args_prepost);
+                    disposePostHandler(__xpp_args_prepost);
                 }
             }
             finally
@@ -184,20 +184,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Landavio\\AxClass_SOLVETRAWorkLineContext.xpp", "Dynamics.AX.Application.SOLVETRAWorkLineContext::current", 25u);
                 enteringNewScope = ManagedSessionState.EnterPublisherScope("class:SOLVETRAWorkLineContext.current", 1, "Landavio");
-                if (of != null || og != null)
+                if (currentPreHandler != null || currentPostHandler != null)
                 {
                     wrapped = new XppPrePostArgs(null);
-                    if (of != null)
+                    if (currentPreHandler != null)
                     {
-                        of(wrapped);
+                        currentPreHandler(wrapped);
                     }
                 }
                 ret = SOLVETRAWorkLineContext.instance;
-                if (og != null)
+                if (currentPostHandler != null)
                 {
                     wrapped.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     wrapped.setReturnValue(ret);
-                    og(wrapped);
+                    currentPostHandler(wrapped);
                     ret = (global::Dynamics.AX.Application.SOLVETRAWorkLineContext)wrapped.getReturnValue();
                 }
             }
@@ -262,13 +262,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Landavio\\AxClass_SOLVETRAWorkLineContext.xpp", "Dynamics.AX.Application.SOLVETRAWorkLineContext::parmWHSWorkLine", 32u);
                 enteringNewScope = ManagedSessionState.EnterPublisherScope("class:SOLVETRAWorkLineContext.parmWHSWorkLine", 1, "Landavio");
-                if (oh != null || oi != null)
+                if (parmWHSWorkLinePreHandler != null || parmWHSWorkLinePostHandler != null)
                 {
                     wrapped = new XppPrePostArgs(this);
-                    if (oh != null)
+                    if (parmWHSWorkLinePreHandler != null)
                     {
                         wrapped.addArg(@"_whsWorkLine", _whsWorkLine);
-                        oh(wrapped);
+                        parmWHSWorkLinePreHandler(wrapped);
                         object __tmpArg = CastHelper.ObjectToCommon(wrapped.getArg(@"_whsWorkLine"));
                         Common __tmpCommon = __tmpArg as Common;
                         if (__tmpCommon != null && __tmpArg.GetType() != typeof(Common))
@@ -283,12 +283,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ret = whsWorkLine = _whsWorkLine;
-                if (oi != null)
+                if (parmWHSWorkLinePostHandler != null)
                 {
                     wrapped.setArg(@"_whsWorkLine", _whsWorkLine);
                     wrapped.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     wrapped.setReturnValue(ret);
-                    oi(wrapped);
+                    parmWHSWorkLinePostHandler(wrapped);
                     object __tmpRet = CastHelper.ObjectToCommon(wrapped.getReturnValue());
                     Common __tmpRetCommon = __tmpRet as Common;
                     if (__tmpRetCommon != null && __tmpRet.GetType() != typeof(Common))
@@ -315,24 +315,24 @@ namespace Dynamics.AX.Application
         Stack<int> getSkipStack(string _key)
         {
             Stack<int> stk;
-            if (oj == null)
+            if (callStacks == null)
             {
-                oj = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
-            if (oj.TryGetValue(_key, out stk))
+            if (callStacks.TryGetValue(_key, out stk))
             {
                 return stk;
             }
             else
             {
                 stk = new Stack<int>();
-                oj.Add(_key, stk);
+                callStacks.Add(_key, stk);
                 return stk;
             }
         }
         void removeSkipStack(string _key)
         {
-            oj.Remove(_key);
+            callStacks.Remove(_key);
         }
         
         [SpecialName()]
@@ -358,10 +358,10 @@ namespace Dynamics.AX.Application
         {
             static SOLVETRAWorkLineContextCoCHelper()
             {
-                disposeList = new System.Collections.Generic.List<global::Dynamics.AX.Application.SOLVETRAWorkLineContext.bu>(4);
+                disposeList = new System.Collections.Generic.List<global::Dynamics.AX.Application.SOLVETRAWorkLineContext.DisposeDelegate>(4);
                 disposeTypeList = new System.Collections.Generic.List<global::System.Type>(4);
-                currentList = new System.Collections.Generic.List<global::Dynamics.AX.Application.SOLVETRAWorkLineContext.bv>(4);
-                parmWHSWorkLineList = new System.Collections.Generic.List<global::Dynamics.AX.Application.SOLVETRAWorkLineContext.bw>(4);
+                currentList = new System.Collections.Generic.List<global::Dynamics.AX.Application.SOLVETRAWorkLineContext.CurrentDelegate>(4);
+                parmWHSWorkLineList = new System.Collections.Generic.List<global::Dynamics.AX.Application.SOLVETRAWorkLineContext.ParmWHSWorkLineDelegate>(4);
                 parmWHSWorkLineTypeList = new System.Collections.Generic.List<global::System.Type>(4);
             }        
             [DebuggerHidden()]
@@ -384,11 +384,11 @@ namespace Dynamics.AX.Application
                     if (i < disposeList.Count)
                     {
                         {
-                            global::Dynamics.AX.Application.SOLVETRAWorkLineContext.bu x = disposeList[i];
+                            global::Dynamics.AX.Application.SOLVETRAWorkLineContext.DisposeDelegate next = disposeList[i];
                             global::Dynamics.AX.Application.SOLVETRAWorkLineContext __pp_instance_intercepted = instance;
                             stk.Pop();
                             stk.Push(i + 1);
-                            x(__pp_instance_intercepted);
+                            next(__pp_instance_intercepted);
                         }
                         return;
                     }
@@ -409,10 +409,10 @@ namespace Dynamics.AX.Application
                     i = stk.Peek();
                     if (i < currentList.Count)
                     {
-                        global::Dynamics.AX.Application.SOLVETRAWorkLineContext.bv x0 = currentList[i];
+                        global::Dynamics.AX.Application.SOLVETRAWorkLineContext.CurrentDelegate next = currentList[i];
                         stk.Pop();
                         stk.Push(i + 1);
-                        return x0();
+                        return next();
                     }
                 }
                 return SOLVETRAWorkLineContext.currentImplementation();
@@ -437,12 +437,12 @@ namespace Dynamics.AX.Application
                     if (i < parmWHSWorkLineList.Count)
                     {
                         {
-                            global::Dynamics.AX.Application.SOLVETRAWorkLineContext.bw x1 = parmWHSWorkLineList[i];
+                            global::Dynamics.AX.Application.SOLVETRAWorkLineContext.ParmWHSWorkLineDelegate next = parmWHSWorkLineList[i];
                             global::Dynamics.AX.Application.SOLVETRAWorkLineContext __pp_instance_intercepted = instance;
                             global::Dynamics.AX.Application.WHSWorkLine __pp_arg0_intercepted = arg0;
                             stk.Pop();
                             stk.Push(i + 1);
-                            return x1(__pp_instance_intercepted, __pp_arg0_intercepted);
+                            return next(__pp_instance_intercepted, __pp_arg0_intercepted);
                         }
                     }
                     stk.Pop();
