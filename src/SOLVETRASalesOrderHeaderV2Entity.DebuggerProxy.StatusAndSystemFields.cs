@@ -24,15 +24,11 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object val = this.debuggedObject.GetDebuggerDisplay("OverrideSalesTax");
-                    System.Nullable<NoYes> tmpaif_Value;
                     // A null display value gives a nullable with HasValue false, and a boxed 1
                     // gives NoYes value 1. The (int) step is an unboxing conversion, so a value
                     // boxed as any type other than int, such as a long, throws
                     // InvalidCastException.
-                    tmpaif_Value = ((val == null) ? new System.Nullable<NoYes>() : new System.Nullable<NoYes>((NoYes)(int)val));
-                    System.Nullable<NoYes> tmpaif_result;
-                    tmpaif_result = tmpaif_Value;
-                    return tmpaif_result;
+                    return (val == null) ? new System.Nullable<NoYes>() : new System.Nullable<NoYes>((NoYes)(int)val);
                 }
                 set
                 {
@@ -50,11 +46,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmpaif_Value;
-                    tmpaif_Value = this.debuggedObject.GetDebuggerDisplay("FulfillmentPolicy");
-                    object tmpaif_result;
-                    tmpaif_result = tmpaif_Value;
-                    return tmpaif_result;
+                    return this.debuggedObject.GetDebuggerDisplay("FulfillmentPolicy");
                 }
                 set
                 {
@@ -69,14 +61,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmpaif_Value;
-                    tmpaif_Value = this.debuggedObject.GetDebuggerDisplay("FulfillmentPolicyName");
-                    string tmpaif_result;
                     // A direct reference cast: null stays null, and a displayed value that is not
                     // a string throws InvalidCastException. The other string fields in this proxy
                     // follow the same rule.
-                    tmpaif_result = ((string)(tmpaif_Value));
-                    return tmpaif_result;
+                    return (string)this.debuggedObject.GetDebuggerDisplay("FulfillmentPolicyName");
                 }
                 set
                 {
@@ -89,13 +77,9 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object val = this.debuggedObject.GetDebuggerDisplay("FullRunCTPStatus");
-                    System.Nullable<MPSFullRunCTPStatus> tmpaif_Value;
                     // A null display value gives an empty nullable, and any other value must unbox
                     // as int before it is converted to MPSFullRunCTPStatus.
-                    tmpaif_Value = ((val == null) ? new System.Nullable<MPSFullRunCTPStatus>() : new System.Nullable<MPSFullRunCTPStatus>((MPSFullRunCTPStatus)(int)val));
-                    System.Nullable<MPSFullRunCTPStatus> tmpaif_result;
-                    tmpaif_result = tmpaif_Value;
-                    return tmpaif_result;
+                    return (val == null) ? new System.Nullable<MPSFullRunCTPStatus>() : new System.Nullable<MPSFullRunCTPStatus>((MPSFullRunCTPStatus)(int)val);
                 }
                 set
                 {
@@ -108,13 +92,9 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object val = this.debuggedObject.GetDebuggerDisplay("IsCDSIntegration");
-                    System.Nullable<NoYes> tmpaif_Value;
                     // The value 0 becomes NoYes 0 and not an empty nullable, so only a missing
                     // value reads as empty.
-                    tmpaif_Value = ((val == null) ? new System.Nullable<NoYes>() : new System.Nullable<NoYes>((NoYes)(int)val));
-                    System.Nullable<NoYes> tmpaif_result;
-                    tmpaif_result = tmpaif_Value;
-                    return tmpaif_result;
+                    return (val == null) ? new System.Nullable<NoYes>() : new System.Nullable<NoYes>((NoYes)(int)val);
                 }
                 set
                 {
@@ -127,13 +107,9 @@ namespace Dynamics.AX.Application
                 get
                 {
                     object val = this.debuggedObject.GetDebuggerDisplay("SalesType");
-                    System.Nullable<SalesType> tmpaif_Value;
                     // Follows the same rules as the other enum properties, with SalesType as the
                     // target type.
-                    tmpaif_Value = ((val == null) ? new System.Nullable<SalesType>() : new System.Nullable<SalesType>((SalesType)(int)val));
-                    System.Nullable<SalesType> tmpaif_result;
-                    tmpaif_result = tmpaif_Value;
-                    return tmpaif_result;
+                    return (val == null) ? new System.Nullable<SalesType>() : new System.Nullable<SalesType>((SalesType)(int)val);
                 }
                 set
                 {
@@ -145,13 +121,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmpaif_Value;
-                    tmpaif_Value = this.debuggedObject.GetDebuggerDisplay("SOLVETRAGroceryStatus");
-                    string tmpaif_result;
                     // This cast gives no conversion or trimming, so the debugger sees exactly the
                     // string the record displays.
-                    tmpaif_result = ((string)(tmpaif_Value));
-                    return tmpaif_result;
+                    return (string)this.debuggedObject.GetDebuggerDisplay("SOLVETRAGroceryStatus");
                 }
                 set
                 {
@@ -163,13 +135,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmpaif_Value;
-                    tmpaif_Value = this.debuggedObject.GetDebuggerDisplay("SOLVETRAOrderChange");
-                    string tmpaif_result;
                     // A non-string display value throws here rather than being formatted, as in
                     // the other string properties.
-                    tmpaif_result = ((string)(tmpaif_Value));
-                    return tmpaif_result;
+                    return (string)this.debuggedObject.GetDebuggerDisplay("SOLVETRAOrderChange");
                 }
                 set
                 {
@@ -181,14 +149,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmpaif_Value;
-                    tmpaif_Value = this.debuggedObject.GetDebuggerDisplay("SOLVETRAOrderDate");
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.AxShared.Date> tmpaif_result;
                     // Unboxing to Nullable<Date> turns null into an empty nullable. Unlike the
                     // enum properties there is no int step, so the displayed value must be boxed
                     // as Date itself or the cast throws.
-                    tmpaif_result = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.AxShared.Date>)(tmpaif_Value));
-                    return tmpaif_result;
+                    return (System.Nullable<Microsoft.Dynamics.Ax.Xpp.AxShared.Date>)this.debuggedObject.GetDebuggerDisplay("SOLVETRAOrderDate");
                 }
                 set
                 {
@@ -201,13 +165,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmpaif_Value;
-                    tmpaif_Value = this.debuggedObject.GetDebuggerDisplay("SOLVETRAOrderTypeCode");
-                    string tmpaif_result;
                     // This string is read and written the same way as the other SOLVETRA-prefixed
                     // string fields, with no checks on format or length.
-                    tmpaif_result = ((string)(tmpaif_Value));
-                    return tmpaif_result;
+                    return (string)this.debuggedObject.GetDebuggerDisplay("SOLVETRAOrderTypeCode");
                 }
                 set
                 {
@@ -219,13 +179,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmpaif_Value;
-                    tmpaif_Value = this.debuggedObject.GetDebuggerDisplay("SOLVETRAPurposeCode");
-                    string tmpaif_result;
                     // The value passes through unchanged, so empty strings and null stay distinct
                     // in the debugger view.
-                    tmpaif_result = ((string)(tmpaif_Value));
-                    return tmpaif_result;
+                    return (string)this.debuggedObject.GetDebuggerDisplay("SOLVETRAPurposeCode");
                 }
                 set
                 {
@@ -237,11 +193,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmpaif_Value;
-                    tmpaif_Value = this.debuggedObject.GetDebuggerDisplay("SOLVETRASource");
-                    string tmpaif_result;
-                    tmpaif_result = ((string)(tmpaif_Value));
-                    return tmpaif_result;
+                    return (string)this.debuggedObject.GetDebuggerDisplay("SOLVETRASource");
                 }
                 set
                 {
@@ -253,13 +205,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmpaif_Value;
-                    tmpaif_Value = this.debuggedObject.GetDebuggerDisplay("SOLVETRAStatus");
-                    string tmpaif_result;
                     // There is no mapping to any status enum, so the raw stored text is what is
                     // shown and written.
-                    tmpaif_result = ((string)(tmpaif_Value));
-                    return tmpaif_result;
+                    return (string)this.debuggedObject.GetDebuggerDisplay("SOLVETRAStatus");
                 }
                 set
                 {
@@ -271,13 +219,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmpaif_Value;
-                    tmpaif_Value = this.debuggedObject.GetDebuggerDisplay("CICWHOStatus");
-                    string tmpaif_result;
                     // This is the same string read as the other status fields, so a non-string
                     // value throws here too.
-                    tmpaif_result = ((string)(tmpaif_Value));
-                    return tmpaif_result;
+                    return (string)this.debuggedObject.GetDebuggerDisplay("CICWHOStatus");
                 }
                 set
                 {
@@ -293,14 +237,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields tmpaif_Value;
                     // A new TableSystemFields wrapper is built on every read over the same record,
                     // cast to Common. The wrapper reflects the record when it is expanded and is
                     // not cached here.
-                    tmpaif_Value = new TableSystemFields((Common)this.debuggedObject);
-                    object tmpaif_result;
-                    tmpaif_result = tmpaif_Value;
-                    return tmpaif_result;
+                    return new TableSystemFields(this.debuggedObject);
                 }
             }
             
@@ -312,13 +252,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields tmpaif_Value;
                     // The same debugged record is cast to Common, so both wrappers view one
                     // underlying record rather than separate copies made here.
-                    tmpaif_Value = new TableExtensionFields((Common)this.debuggedObject);
-                    object tmpaif_result;
-                    tmpaif_result = tmpaif_Value;
-                    return tmpaif_result;
+                    return new TableExtensionFields(this.debuggedObject);
                 }
             }
         }
