@@ -571,9 +571,8 @@ namespace Dynamics.AX.Application
                 [DebuggerHidden]
                 public static String nextParmInvoiceId(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
                 {
-                    Stack<int> __k__stack = instance.__k_BuildStack("parmInvoiceId");
-                    Stack<int> chainStack = __k__stack;
-                    if (__k__stack != null && SOLVETRASalesInvoiceJourContractCoCHelper.parmInvoiceIdList != null && chainStack.Count != 0)
+                    Stack<int> chainStack = instance.__k_BuildStack("parmInvoiceId");
+                    if (chainStack != null && SOLVETRASalesInvoiceJourContractCoCHelper.parmInvoiceIdList != null && chainStack.Count != 0)
                     {
                         int chainPos;
                         if ((chainPos = chainStack.Peek()) < SOLVETRASalesInvoiceJourContractCoCHelper.parmInvoiceIdList.Count)
@@ -605,9 +604,8 @@ namespace Dynamics.AX.Application
                 [DebuggerHidden]
                 public static String nextParmVoucher(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
                 {
-                    Stack<int> __k__stack = instance.__k_BuildStack("parmVoucher");
-                    Stack<int> chainStack = __k__stack;
-                    if (__k__stack != null && SOLVETRASalesInvoiceJourContractCoCHelper.parmVoucherList != null && chainStack.Count != 0)
+                    Stack<int> chainStack = instance.__k_BuildStack("parmVoucher");
+                    if (chainStack != null && SOLVETRASalesInvoiceJourContractCoCHelper.parmVoucherList != null && chainStack.Count != 0)
                     {
                         int chainPos;
                         if ((chainPos = chainStack.Peek()) < SOLVETRASalesInvoiceJourContractCoCHelper.parmVoucherList.Count)
@@ -639,9 +637,8 @@ namespace Dynamics.AX.Application
                 [DebuggerHidden]
                 public static String nextParmSOLVETRAStatus(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
                 {
-                    Stack<int> __k__stack = instance.__k_BuildStack("parmSOLVETRAStatus");
-                    Stack<int> chainStack = __k__stack;
-                    if (__k__stack != null && SOLVETRASalesInvoiceJourContractCoCHelper.parmSOLVETRAStatusList != null && chainStack.Count != 0)
+                    Stack<int> chainStack = instance.__k_BuildStack("parmSOLVETRAStatus");
+                    if (chainStack != null && SOLVETRASalesInvoiceJourContractCoCHelper.parmSOLVETRAStatusList != null && chainStack.Count != 0)
                     {
                         int chainPos;
                         if ((chainPos = chainStack.Peek()) < SOLVETRASalesInvoiceJourContractCoCHelper.parmSOLVETRAStatusList.Count)
@@ -673,9 +670,8 @@ namespace Dynamics.AX.Application
                 [DebuggerHidden]
                 public static String nextParmSOLVETRAGroceryStatus(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
                 {
-                    Stack<int> __k__stack = instance.__k_BuildStack("parmSOLVETRAGroceryStatus");
-                    Stack<int> chainStack = __k__stack;
-                    if (__k__stack != null && SOLVETRASalesInvoiceJourContractCoCHelper.parmSOLVETRAGroceryStatusList != null && chainStack.Count != 0)
+                    Stack<int> chainStack = instance.__k_BuildStack("parmSOLVETRAGroceryStatus");
+                    if (chainStack != null && SOLVETRASalesInvoiceJourContractCoCHelper.parmSOLVETRAGroceryStatusList != null && chainStack.Count != 0)
                     {
                         int chainPos;
                         if ((chainPos = chainStack.Peek()) < SOLVETRASalesInvoiceJourContractCoCHelper.parmSOLVETRAGroceryStatusList.Count)
@@ -707,9 +703,8 @@ namespace Dynamics.AX.Application
                 [DebuggerHidden]
                 public static String nextParmSOLVETRAOrderChange(SOLVETRASalesInvoiceJourContract instance, String arg0, Boolean arg1)
                 {
-                    Stack<int> __k__stack = instance.__k_BuildStack("parmSOLVETRAOrderChange");
-                    Stack<int> chainStack = __k__stack;
-                    if (__k__stack != null && SOLVETRASalesInvoiceJourContractCoCHelper.parmSOLVETRAOrderChangeList != null && chainStack.Count != 0)
+                    Stack<int> chainStack = instance.__k_BuildStack("parmSOLVETRAOrderChange");
+                    if (chainStack != null && SOLVETRASalesInvoiceJourContractCoCHelper.parmSOLVETRAOrderChangeList != null && chainStack.Count != 0)
                     {
                         int chainPos;
                         if ((chainPos = chainStack.Peek()) < SOLVETRASalesInvoiceJourContractCoCHelper.parmSOLVETRAOrderChangeList.Count)

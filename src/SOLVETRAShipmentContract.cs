@@ -654,15 +654,12 @@ namespace Dynamics.AX.Application
                         if (position < SOLVETRAShipmentContract.SOLVETRAShipmentContractCoCHelper.parmShipmentIdList.Count)
                         {
                             func = SOLVETRAShipmentContract.SOLVETRAShipmentContractCoCHelper.parmShipmentIdList[position];
-                            SOLVETRAShipmentContract sv = instance;
-                            string sw = arg0;
-                            System.Collections.Generic.Stack<int> sx = stack;
-                            sx.Pop();
+                            stack.Pop();
                             // The top is set to the next index before the wrapper runs, so a
                             // re-entry into this helper during the wrapper's call continues at
                             // index 2 instead of calling the same wrapper again.
-                            sx.Push(position + 1);
-                            return func(sv, sw);
+                            stack.Push(position + 1);
+                            return func(instance, arg0);
                         }
                         // No matching wrapper remains, so the top records the exhausted position.
                         // In the example, when B does not match, the position reaches 3 and the
@@ -702,14 +699,11 @@ namespace Dynamics.AX.Application
                         if (position < SOLVETRAShipmentContract.SOLVETRAShipmentContractCoCHelper.parmSOLVETRAStatusList.Count)
                         {
                             func = SOLVETRAShipmentContract.SOLVETRAShipmentContractCoCHelper.parmSOLVETRAStatusList[position];
-                            SOLVETRAShipmentContract sv = instance;
-                            string sw = arg0;
-                            System.Collections.Generic.Stack<int> sx = stack;
-                            sx.Pop();
+                            stack.Pop();
                             // Advancing the stored position before the call means each matching
                             // wrapper runs at most once per accessor call.
-                            sx.Push(position + 1);
-                            return func(sv, sw);
+                            stack.Push(position + 1);
+                            return func(instance, arg0);
                         }
                         stack.Pop();
                         stack.Push(position);
@@ -741,13 +735,10 @@ namespace Dynamics.AX.Application
                         if (position < SOLVETRAShipmentContract.SOLVETRAShipmentContractCoCHelper.parmSOLVETRAGroceryStatusList.Count)
                         {
                             func = SOLVETRAShipmentContract.SOLVETRAShipmentContractCoCHelper.parmSOLVETRAGroceryStatusList[position];
-                            SOLVETRAShipmentContract sv = instance;
-                            string sw = arg0;
-                            System.Collections.Generic.Stack<int> sx = stack;
-                            sx.Pop();
+                            stack.Pop();
                             // The next search starts one past the wrapper about to run.
-                            sx.Push(position + 1);
-                            return func(sv, sw);
+                            stack.Push(position + 1);
+                            return func(instance, arg0);
                         }
                         stack.Pop();
                         stack.Push(position);
@@ -780,14 +771,11 @@ namespace Dynamics.AX.Application
                         if (position < SOLVETRAShipmentContract.SOLVETRAShipmentContractCoCHelper.parmSOLVETRAOrderChangeList.Count)
                         {
                             func = SOLVETRAShipmentContract.SOLVETRAShipmentContractCoCHelper.parmSOLVETRAOrderChangeList[position];
-                            SOLVETRAShipmentContract sv = instance;
-                            string sw = arg0;
-                            System.Collections.Generic.Stack<int> sx = stack;
-                            sx.Pop();
+                            stack.Pop();
                             // Records where the next re-entry should resume before calling the
                             // wrapper.
-                            sx.Push(position + 1);
-                            return func(sv, sw);
+                            stack.Push(position + 1);
+                            return func(instance, arg0);
                         }
                         stack.Pop();
                         stack.Push(position);

@@ -367,9 +367,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static void nextDispose(global::Dynamics.AX.Application.SOLVETRAWorkLineContext instance)
             {
-                Stack<int> stk0 = instance.getSkipStack("dispose");
-                Stack<int> stk = stk0;
-                if (stk0 != null && disposeList != null && stk.Count != 0)
+                Stack<int> stk = instance.getSkipStack("dispose");
+                if (stk != null && disposeList != null && stk.Count != 0)
                 {
                     int i;
                     i = stk.Peek();
@@ -385,10 +384,9 @@ namespace Dynamics.AX.Application
                     {
                         {
                             global::Dynamics.AX.Application.SOLVETRAWorkLineContext.DisposeDelegate next = disposeList[i];
-                            global::Dynamics.AX.Application.SOLVETRAWorkLineContext __pp_instance_intercepted = instance;
                             stk.Pop();
                             stk.Push(i + 1);
-                            next(__pp_instance_intercepted);
+                            next(instance);
                         }
                         return;
                     }
@@ -401,9 +399,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static global::Dynamics.AX.Application.SOLVETRAWorkLineContext nextCurrent(global::Dynamics.AX.Application.SOLVETRAWorkLineContext instance)
             {
-                Stack<int> stk0 = global::Dynamics.AX.Application.SOLVETRAWorkLineContext.getStaticSkipStack();
-                Stack<int> stk = stk0;
-                if (stk0 != null && currentList != null && stk.Count != 0)
+                Stack<int> stk = global::Dynamics.AX.Application.SOLVETRAWorkLineContext.getStaticSkipStack();
+                if (stk != null && currentList != null && stk.Count != 0)
                 {
                     int i;
                     i = stk.Peek();
@@ -420,9 +417,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static global::Dynamics.AX.Application.WHSWorkLine nextParmWHSWorkLine(global::Dynamics.AX.Application.SOLVETRAWorkLineContext instance, global::Dynamics.AX.Application.WHSWorkLine arg0, bool arg1)
             {
-                Stack<int> stk0 = instance.getSkipStack("parmWHSWorkLine");
-                Stack<int> stk = stk0;
-                if (stk0 != null && parmWHSWorkLineList != null && stk.Count != 0)
+                Stack<int> stk = instance.getSkipStack("parmWHSWorkLine");
+                if (stk != null && parmWHSWorkLineList != null && stk.Count != 0)
                 {
                     int i;
                     i = stk.Peek();
@@ -438,11 +434,9 @@ namespace Dynamics.AX.Application
                     {
                         {
                             global::Dynamics.AX.Application.SOLVETRAWorkLineContext.ParmWHSWorkLineDelegate next = parmWHSWorkLineList[i];
-                            global::Dynamics.AX.Application.SOLVETRAWorkLineContext __pp_instance_intercepted = instance;
-                            global::Dynamics.AX.Application.WHSWorkLine __pp_arg0_intercepted = arg0;
                             stk.Pop();
                             stk.Push(i + 1);
-                            return next(__pp_instance_intercepted, __pp_arg0_intercepted);
+                            return next(instance, arg0);
                         }
                     }
                     stk.Pop();
