@@ -1253,11 +1253,10 @@ namespace Dynamics.AX.Application
                 [In] global::Dynamics.AX.Application.SOLVETRASalesOrderConfirmEntity instance, 
                 [In] List   SalesOrderList)
             {
-                Stack<int> callTrace = SOLVETRASalesOrderConfirmEntity.CallTrace;
-                Stack<int> callStack = callTrace;
+                Stack<int> callStack = SOLVETRASalesOrderConfirmEntity.CallTrace;
                 // Without a trace, a list or a frame there is no hook position, so the method
                 // skips straight to the base logic.
-                if (callTrace != null && EDIConfirmStatusUpdateList != null && callStack.Count != 0)
+                if (callStack != null && EDIConfirmStatusUpdateList != null && callStack.Count != 0)
                 {
                     int hookIndex;
                     // An index equal to the count means every hook has already run for this call,
@@ -1265,14 +1264,12 @@ namespace Dynamics.AX.Application
                     if ((hookIndex = callStack.Peek()) < EDIConfirmStatusUpdateList.Count)
                     {
                         EDIConfirmStatusUpdateHook hookMethod = EDIConfirmStatusUpdateList[hookIndex];
-                        List   arg0 = SalesOrderList;
-                        Stack<int> stack = callStack;
                         // The index is advanced before the hook runs, so a call back into this
                         // method from inside the hook picks the next hook rather than the same one
                         // again.
-                        stack.Pop();
-                        stack.Push(hookIndex + 1);
-                        return hookMethod(arg0);
+                        callStack.Pop();
+                        callStack.Push(hookIndex + 1);
+                        return hookMethod(SalesOrderList);
                     }
                 }
                 // Reached when all hooks have run or when no call frame exists. The order list is

@@ -175,18 +175,15 @@ namespace Dynamics.AX.Application
             public static string SOLVETRAGetExecutionErrors(SOLVETRASalesOrderEntity instance, string _executionId)
             {
                 var callStack = SOLVETRASalesOrderEntity.SOLVETRAGetExecutionErrorsCallStack;
-                var currentList = callStack;
-                if(currentList != null && SOLVETRAGetExecutionErrorsList != null && currentList.Count > 0)
+                if(callStack != null && SOLVETRAGetExecutionErrorsList != null && callStack.Count > 0)
                 {
                     int index;
-                    if ((index = currentList.Peek()) < SOLVETRAGetExecutionErrorsList.Count)
+                    if ((index = callStack.Peek()) < SOLVETRAGetExecutionErrorsList.Count)
                     {
                         var next = SOLVETRAGetExecutionErrorsList[index];
-                        var _executionId_local = _executionId;
-                        var stack = currentList;
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return next(_executionId_local);
+                        callStack.Pop();
+                        callStack.Push(index + 1);
+                        return next(_executionId);
                     }
                 }
                 return SOLVETRASalesOrderEntity.SOLVETRAGetExecutionErrorsCore(_executionId);
@@ -197,18 +194,15 @@ namespace Dynamics.AX.Application
             public static string EDIStatusUpdate(SOLVETRASalesOrderEntity instance, List _SalesOrderList)
             {
                 var callStack = SOLVETRASalesOrderEntity.EDIStatusUpdateCallStack;
-                var currentList = callStack;
-                if(currentList != null && EDIStatusUpdateList != null && currentList.Count > 0)
+                if(callStack != null && EDIStatusUpdateList != null && callStack.Count > 0)
                 {
                     int index;
-                    if ((index = currentList.Peek()) < EDIStatusUpdateList.Count)
+                    if ((index = callStack.Peek()) < EDIStatusUpdateList.Count)
                     {
                         var next = EDIStatusUpdateList[index];
-                        var _SalesOrderList_local = _SalesOrderList;
-                        var stack = currentList;
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        return next(_SalesOrderList_local);
+                        callStack.Pop();
+                        callStack.Push(index + 1);
+                        return next(_SalesOrderList);
                     }
                 }
                 return SOLVETRASalesOrderEntity.EDIStatusUpdateCore(_SalesOrderList);

@@ -1838,16 +1838,14 @@ namespace Dynamics.AX.Application
                         {
 
                             global::Dynamics.AX.Application.SOLVETRASalesOrderLineV2Staging.ShouldThrowExceptionOnZeroDeleteDelegateDecl dlgtCoC = shouldThrowExceptionOnZeroDeleteList[index];
-                            global::Dynamics.AX.Application.SOLVETRASalesOrderLineV2Staging instanceCoC = instance;
-                            global::System.Collections.Generic.Stack<int> stackCoC = stack;
                             // Replaces the top frame with the index after the chosen delegate, so
                             // a later pass through this method for the same call continues past it
                             // instead of calling it again. With a match at 1, the stack top
                             // becomes 2.
-                            stackCoC.Pop();
-                            stackCoC.Push(index + 1);
+                            stack.Pop();
+                            stack.Push(index + 1);
                             // The delegate's result becomes this method's result unchanged.
-                            return dlgtCoC(instanceCoC);
+                            return dlgtCoC(instance);
                         }
                         else
                         {
