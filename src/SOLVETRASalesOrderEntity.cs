@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Landavio\AxDataEntityView_SOLVETRASalesOrderEntity.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderEntity::__doInsert", 164u);
                 flag = ManagedSessionState.EnterPublisherScope("table:SOLVETRASalesOrderEntity.__doInsert", 1, "Landavio");
                 trackFieldExternallySet(false);
-                DataEntityRuntimeContext __entityCtx = (DataEntityRuntimeContext)((DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (DataEntityPersister)((DataEntityPersister)new SOLVETRASalesOrderEntity.__Persister__()).VerifyKernelClass())).VerifyKernelClass();
+                DataEntityRuntimeContext __entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (DataEntityPersister)new SOLVETRASalesOrderEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
                 __entityCtx.setCustomProperty(@"__HasDimensionDataSources__", false);
                 __entityCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
                 persistEntity(__entityCtx);
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Landavio\AxDataEntityView_SOLVETRASalesOrderEntity.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderEntity::__doUpdate", 177u);
                 flag = ManagedSessionState.EnterPublisherScope("table:SOLVETRASalesOrderEntity.__doUpdate", 1, "Landavio");
                 trackFieldExternallySet(false);
-                DataEntityRuntimeContext __entityCtx = (DataEntityRuntimeContext)((DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DataEntityPersister)((DataEntityPersister)new SOLVETRASalesOrderEntity.__Persister__()).VerifyKernelClass())).VerifyKernelClass();
+                DataEntityRuntimeContext __entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DataEntityPersister)new SOLVETRASalesOrderEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
                 __entityCtx.setCustomProperty(@"__HasDimensionDataSources__", false);
                 __entityCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
                 persistEntity(__entityCtx);
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Landavio\AxDataEntityView_SOLVETRASalesOrderEntity.xpp", "Dynamics.AX.Application.SOLVETRASalesOrderEntity::__doDelete", 187u);
                 flag = ManagedSessionState.EnterPublisherScope("table:SOLVETRASalesOrderEntity.__doDelete", 1, "Landavio");
-                DataEntityRuntimeContext __entityCtx = (DataEntityRuntimeContext)((DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)((DataEntityPersister)new SOLVETRASalesOrderEntity.__Persister__()).VerifyKernelClass())).VerifyKernelClass();
+                DataEntityRuntimeContext __entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)new SOLVETRASalesOrderEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
                 __entityCtx.setCustomProperty(@"__HasDimensionDataSources__", false);
                 __entityCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
                 persistEntity(__entityCtx);
@@ -696,9 +696,6 @@ namespace Dynamics.AX.Application
                     int __dataSourceId = _dataSourceCtx.id();
                     if (EqualHelper.Equal(__dataSourceId, 1))
                     {
-                        __Persister__ _Persister__instance = this;
-                        DataEntityRuntimeContext __entityCtx = _entityCtx;
-                        DataEntityDataSourceRuntimeContext __dataSourceCtx = _dataSourceCtx;
                         Common dataSource = _dataSourceCtx.getBuffer();
                         if (dataSource == null)
                         {
@@ -708,7 +705,7 @@ namespace Dynamics.AX.Application
                         SalesTable _salesTable;
                         if (dataSource.GetType() != typeof(Common))
                         {
-                            _salesTable = (SalesTable)((Common)dataSource).GetMapTable();
+                            _salesTable = (SalesTable)dataSource.GetMapTable();
                         }
                         else
                         {
@@ -726,7 +723,7 @@ namespace Dynamics.AX.Application
                         SOLVETRASalesOrderEntity _solveTraSalesOrderEntity;
                         if (entity.GetType() != typeof(Common))
                         {
-                            _solveTraSalesOrderEntity = (SOLVETRASalesOrderEntity)((Common)entity).GetMapTable();
+                            _solveTraSalesOrderEntity = (SOLVETRASalesOrderEntity)entity.GetMapTable();
                         }
                         else
                         {
@@ -735,7 +732,7 @@ namespace Dynamics.AX.Application
                                 ((Common)_solveTraSalesOrderEntity).SetNullCursor();
                             }
                         }
-                        _Persister__instance.mapToDataSource_DS1(__entityCtx, __dataSourceCtx, _salesTable, _solveTraSalesOrderEntity);
+                        this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, _salesTable, _solveTraSalesOrderEntity);
                     }
                     else
                     {
@@ -780,8 +777,6 @@ namespace Dynamics.AX.Application
                     int __dataSourceId = _dataSourceCtx.id();
                     if (EqualHelper.Equal(__dataSourceId, 1))
                     {
-                        __Persister__ _Persister__instance = this;
-                        DataEntityDataSourceRuntimeContext __dataSourceCtx = _dataSourceCtx;
                         Common dataSource = _dataSourceCtx.getBuffer();
                         if (dataSource == null)
                         {
@@ -791,7 +786,7 @@ namespace Dynamics.AX.Application
                         SalesTable _salesTable;
                         if (dataSource.GetType() != typeof(Common))
                         {
-                            _salesTable = (SalesTable)((Common)dataSource).GetMapTable();
+                            _salesTable = (SalesTable)dataSource.GetMapTable();
                         }
                         else
                         {
@@ -809,7 +804,7 @@ namespace Dynamics.AX.Application
                         SOLVETRASalesOrderEntity _solveTraSalesOrderEntity;
                         if (entity.GetType() != typeof(Common))
                         {
-                            _solveTraSalesOrderEntity = (SOLVETRASalesOrderEntity)((Common)entity).GetMapTable();
+                            _solveTraSalesOrderEntity = (SOLVETRASalesOrderEntity)entity.GetMapTable();
                         }
                         else
                         {
@@ -818,7 +813,7 @@ namespace Dynamics.AX.Application
                                 ((Common)_solveTraSalesOrderEntity).SetNullCursor();
                             }
                         }
-                        _Persister__instance.mapFromDataSource_DS1(__dataSourceCtx, _salesTable, _solveTraSalesOrderEntity);
+                        this.mapFromDataSource_DS1(_dataSourceCtx, _salesTable, _solveTraSalesOrderEntity);
                     }
                     else
                     {
@@ -849,7 +844,6 @@ namespace Dynamics.AX.Application
                     int __dataSourceRuntimeId = _dataSourceCtx.id();
                     if (EqualHelper.Equal(__dataSourceRuntimeId, 1))
                     {
-                        __Persister__ _Persister__instance = this;
                         Common entity = _entityCtx.getEntityRecord();
                         if (entity == null)
                         {
@@ -859,7 +853,7 @@ namespace Dynamics.AX.Application
                         SOLVETRASalesOrderEntity __entityRecord;
                         if (entity.GetType() != typeof(Common))
                         {
-                            __entityRecord = (SOLVETRASalesOrderEntity)((Common)entity).GetMapTable();
+                            __entityRecord = (SOLVETRASalesOrderEntity)entity.GetMapTable();
                         }
                         else
                         {
@@ -877,7 +871,7 @@ namespace Dynamics.AX.Application
                         SalesTable _salesTable;
                         if (dataSource.GetType() != typeof(Common))
                         {
-                            _salesTable = (SalesTable)((Common)dataSource).GetMapTable();
+                            _salesTable = (SalesTable)dataSource.GetMapTable();
                         }
                         else
                         {
@@ -886,7 +880,7 @@ namespace Dynamics.AX.Application
                                 ((Common)_salesTable).SetNullCursor();
                             }
                         }
-                        __DataSource = _Persister__instance.LookForUniqueKeyMatch_DS1(__entityRecord, _salesTable);
+                        __DataSource = this.LookForUniqueKeyMatch_DS1(__entityRecord, _salesTable);
                     }
                     else
                     {
@@ -964,7 +958,6 @@ namespace Dynamics.AX.Application
                     int __dataSourceId = _dataSourceCtx.id();
                     if (EqualHelper.Equal(__dataSourceId, 1))
                     {
-                        __Persister__ _Persister__instance = this;
                         Common entity = _entityCtx.getEntityRecord();
                         if (entity == null)
                         {
@@ -974,7 +967,7 @@ namespace Dynamics.AX.Application
                         SOLVETRASalesOrderEntity __entityRecord;
                         if (entity.GetType() != typeof(Common))
                         {
-                            __entityRecord = (SOLVETRASalesOrderEntity)((Common)entity).GetMapTable();
+                            __entityRecord = (SOLVETRASalesOrderEntity)entity.GetMapTable();
                         }
                         else
                         {
@@ -983,7 +976,7 @@ namespace Dynamics.AX.Application
                                 ((Common)__entityRecord).SetNullCursor();
                             }
                         }
-                        __isAnyMappedDataSourceFieldSet = _Persister__instance.isAnyMappedDataSourceFieldSet_DS1(__entityRecord);
+                        __isAnyMappedDataSourceFieldSet = this.isAnyMappedDataSourceFieldSet_DS1(__entityRecord);
                     }
                     else
                     {
@@ -1038,8 +1031,6 @@ namespace Dynamics.AX.Application
                     int __dataSourceId = _dataSourceCtx.id();
                     if (EqualHelper.Equal(__dataSourceId, 1))
                     {
-                        __Persister__ _Persister__instance = this;
-                        DataEntityRuntimeContext __entityCtx = _entityCtx;
                         Common entity = _entityCtx.getEntityRecord();
                         if (entity == null)
                         {
@@ -1049,7 +1040,7 @@ namespace Dynamics.AX.Application
                         SOLVETRASalesOrderEntity __entityRecord;
                         if (entity.GetType() != typeof(Common))
                         {
-                            __entityRecord = (SOLVETRASalesOrderEntity)((Common)entity).GetMapTable();
+                            __entityRecord = (SOLVETRASalesOrderEntity)entity.GetMapTable();
                         }
                         else
                         {
@@ -1058,7 +1049,6 @@ namespace Dynamics.AX.Application
                                 ((Common)__entityRecord).SetNullCursor();
                             }
                         }
-                        DataEntityDataSourceRuntimeContext __dataSourceCtx = _dataSourceCtx;
                         Common dataSource = _dataSourceCtx.getBuffer();
                         if (dataSource == null)
                         {
@@ -1068,7 +1058,7 @@ namespace Dynamics.AX.Application
                         SalesTable _salesTable;
                         if (dataSource.GetType() != typeof(Common))
                         {
-                            _salesTable = (SalesTable)((Common)dataSource).GetMapTable();
+                            _salesTable = (SalesTable)dataSource.GetMapTable();
                         }
                         else
                         {
@@ -1077,7 +1067,7 @@ namespace Dynamics.AX.Application
                                 ((Common)_salesTable).SetNullCursor();
                             }
                         }
-                        __validateDataSource = _Persister__instance.validateDataSource_DS1(__entityCtx, __entityRecord, __dataSourceCtx, _salesTable);
+                        __validateDataSource = this.validateDataSource_DS1(_entityCtx, __entityRecord, _dataSourceCtx, _salesTable);
                     }
                     else
                     {
@@ -1123,8 +1113,6 @@ namespace Dynamics.AX.Application
                     int __dataSourceId = _dataSourceCtx.id();
                     if (EqualHelper.Equal(__dataSourceId, 1))
                     {
-                        __Persister__ _Persister__instance = this;
-                        DataEntityDataSourceRuntimeContext __dataSourceCtx = _dataSourceCtx;
                         Common dataSource = _dataSourceCtx.getBuffer();
                         if (dataSource == null)
                         {
@@ -1134,7 +1122,7 @@ namespace Dynamics.AX.Application
                         SalesTable _salesTable;
                         if (dataSource.GetType() != typeof(Common))
                         {
-                            _salesTable = (SalesTable)((Common)dataSource).GetMapTable();
+                            _salesTable = (SalesTable)dataSource.GetMapTable();
                         }
                         else
                         {
@@ -1143,11 +1131,10 @@ namespace Dynamics.AX.Application
                                 ((Common)_salesTable).SetNullCursor();
                             }
                         }
-                        Common _matchingRecordCommon = _matchingRecord;
                         SalesTable _matchingRecordLoc;
                         if (_matchingRecord.GetType() != typeof(Common))
                         {
-                            _matchingRecordLoc = (SalesTable)((Common)_matchingRecordCommon).GetMapTable();
+                            _matchingRecordLoc = (SalesTable)_matchingRecord.GetMapTable();
                         }
                         else
                         {
@@ -1156,7 +1143,7 @@ namespace Dynamics.AX.Application
                                 ((Common)_matchingRecordLoc).SetNullCursor();
                             }
                         }
-                        _Persister__instance.mapToMatchingRecord_DS1(__dataSourceCtx, _salesTable, _matchingRecordLoc);
+                        this.mapToMatchingRecord_DS1(_dataSourceCtx, _salesTable, _matchingRecordLoc);
                     }
                     else
                     {

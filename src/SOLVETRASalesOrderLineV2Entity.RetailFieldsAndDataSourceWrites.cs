@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
             SOLVETRASalesOrderLineV2Entity entity;
             // The check compares exact runtime types. A plain Common means no table-backed record
             // exists, and casting its map table would be invalid.
-            if ((object)((object)record).GetType() != (object)typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+            if (record.GetType() != typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 entity = (SOLVETRASalesOrderLineV2Entity)(object)record.GetMapTable();
             }
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.Common record = base.data();
             SOLVETRASalesOrderLineV2Entity entity;
-            if ((object)((object)record).GetType() != (object)typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+            if (record.GetType() != typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 entity = (SOLVETRASalesOrderLineV2Entity)(object)record.GetMapTable();
             }
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.Common record = base.data(_from);
             SOLVETRASalesOrderLineV2Entity entity;
-            if ((object)((object)record).GetType() != (object)typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+            if (record.GetType() != typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 entity = (SOLVETRASalesOrderLineV2Entity)(object)record.GetMapTable();
             }
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
                         buffer.SetNullCursor();
                     }
                     SalesLine mappedSalesLine;
-                    if ((object)((object)buffer).GetType() != (object)typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+                    if (buffer.GetType() != typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         mappedSalesLine = (SalesLine)(object)buffer.GetMapTable();
                     }
@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
                         buffer.SetNullCursor();
                     }
                     SalesLine mappedSalesLine;
-                    if ((object)((object)buffer).GetType() != (object)typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+                    if (buffer.GetType() != typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         mappedSalesLine = (SalesLine)(object)buffer.GetMapTable();
                     }
@@ -737,7 +737,7 @@ namespace Dynamics.AX.Application
                         salesLineBuffer.SetNullCursor();
                     }
                     SalesLine mappedSalesLine;
-                    if ((object)((object)salesLineBuffer).GetType() != (object)typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+                    if (salesLineBuffer.GetType() != typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         mappedSalesLine = (SalesLine)(object)salesLineBuffer.GetMapTable();
                     }
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application
                             retailBuffer.SetNullCursor();
                         }
                         RetailSalesLine mappedRetailSalesLine;
-                        if ((object)((object)retailBuffer).GetType() != (object)typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+                        if (retailBuffer.GetType() != typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
                         {
                             mappedRetailSalesLine = (RetailSalesLine)(object)retailBuffer.GetMapTable();
                         }
@@ -813,7 +813,7 @@ namespace Dynamics.AX.Application
                                 updatedBuffer.SetNullCursor();
                             }
                             SalesLine mappedUpdatedSalesLine;
-                            if ((object)((object)updatedBuffer).GetType() != (object)typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+                            if (updatedBuffer.GetType() != typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
                             {
                                 mappedUpdatedSalesLine = (SalesLine)(object)updatedBuffer.GetMapTable();
                             }
