@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
 					mapEntityToDataSourcesExtensions(_entityCtx);
 					if (this.validateFieldFailed)
 					{
-						throw XppExceptions.Throw(18);
+						throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
 					}
 				}
 				finally
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
 
 					if (_anyForeignKeyValidationError)
 					{
-						throw XppExceptions.Throw(18);
+						throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
 					}
 				}
 				finally
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
 								// checkFailed posts the message for the address source, and the
 								// throw ends the save with the shipment unsaved.
 								Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityReadonlyDataSourceNotFoundWithKey"), new object[] { _dataSourceCtx.name(), errorMessage }));
-								throw XppExceptions.Throw(18);
+								throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
 							}
 						}
 						// The address is marked saved whether a match was found or both keys were

@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
     // Verify validateField state.
     if (validateFieldFailed)
     {
-        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
     }
                 }
                 finally

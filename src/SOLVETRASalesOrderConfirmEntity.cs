@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
                     this.mapEntityToDataSourcesExtensions(_entityCtx);
                     if (validateFieldFailed)
                     {
-                        throw global::Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                        throw global::Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(global::Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally

@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application
                     mapEntityToDataSourcesExtensions(_entityCtx);
                     if (validateFieldFailed)
                     {
-                        throw XppExceptions.Throw(18);
+                        throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally

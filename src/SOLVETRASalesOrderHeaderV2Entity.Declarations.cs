@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
                 this.mapEntityToDataSourcesExtensions(_entityCtx);
                 if (this.validateFieldFailed)
                 {
-                    throw XppExceptions.Throw(18);
+                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                 }
             }
 

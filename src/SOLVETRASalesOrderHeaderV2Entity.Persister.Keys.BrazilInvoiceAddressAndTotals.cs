@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
                     // built from the number passed to XppExceptions.Throw.
                     if (error)
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                     }
                     if (error)
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
                     }
                     if (error)
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally

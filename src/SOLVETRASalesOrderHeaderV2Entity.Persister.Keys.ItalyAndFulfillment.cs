@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
                     {
                         // Raised only after every check has run, so a caller sees every failing
                         // field at once.
-                        throw XppExceptions.Throw(18);
+                        throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
                     {
                         // Raised once after both checks, so an invalid OrderNumber and an invalid
                         // FulfillmentPolicy are both reported.
-                        throw XppExceptions.Throw(18);
+                        throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally

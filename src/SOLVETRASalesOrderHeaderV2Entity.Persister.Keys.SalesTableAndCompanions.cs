@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                     // Reached after every check has run. A single failure among the six is enough
                     // to throw, and the finally block still writes the exit trace.
                     if (_error == true)
-                        throw XppExceptions.Throw(18);
+                        throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                 }
                 finally
                 {
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                     // Throws when the SalesTable_W.SalesTable validation failed. The exit trace is
                     // still written by the finally block.
                     if (_error == true)
-                        throw XppExceptions.Throw(18);
+                        throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                 }
                 finally
                 {

@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
                     // finally block still writes the exit trace first.
                     if (cachedStatus)
                     {
-                        throw XppExceptions.Throw(18);
+                        throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                     }
                     if (cachedStatus)
                     {
-                        throw XppExceptions.Throw(18);
+                        throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
                     // fields have been checked.
                     if (cachedStatus)
                     {
-                        throw XppExceptions.Throw(18);
+                        throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally

@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                                     // source in this method is reached. The exception passes
                                     // through the finally block, so tracing and the publisher
                                     // scope are still closed.
-                                    throw XppExceptions.Throw(18);
+                                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                                 }
                             }
                         }
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                                     // this step names HcmWorker_OrderResponsible and not the
                                     // order-taker data source.
                                     Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFoundWithKey"), new object[] { entityRuntimeContext.name(), duplicateValues }));
-                                    throw XppExceptions.Throw(18);
+                                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                                 }
                             }
                         }
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
                                     // so it can be told apart from the same failure on the
                                     // order-responsible worker.
                                     Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFoundWithKey"), new object[] { entityRuntimeContext.name(), duplicateValues }));
-                                    throw XppExceptions.Throw(18);
+                                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                                 }
                             }
                         }
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
                             // Uses the label without key values, so the message names only the
                             // data source, and the throw follows at once.
                             Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFound"), new object[] { entityRuntimeContext.name() }));
-                            throw XppExceptions.Throw(18);
+                            throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                         }
 
                         // Reached only when the reason record was found, because the not-found
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
                             // Any missing transportation document raises the unkeyed error once
                             // isAnyFieldSet_DS18 has reported a set field.
                             Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFound"), new object[] { entityRuntimeContext.name() }));
-                            throw XppExceptions.Throw(18);
+                            throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                         }
 
                         entityRuntimeContext.setDataSaved(true);
@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
                                     // The keyed message for this step names ExportSalesOrder and
                                     // lists SalesId when it is set.
                                     Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFoundWithKey"), new object[] { entityRuntimeContext.name(), duplicateValues }));
-                                    throw XppExceptions.Throw(18);
+                                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                                 }
                             }
                         }
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application
                                     // The message names BankConstantSymbol and the ConstantSymbol
                                     // entry.
                                     Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFoundWithKey"), new object[] { entityRuntimeContext.name(), duplicateValues }));
-                                    throw XppExceptions.Throw(18);
+                                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                                 }
                             }
                         }
@@ -833,7 +833,7 @@ namespace Dynamics.AX.Application
                                     duplicateValues = PredefinedFunctions.delstr(duplicateValues, PredefinedFunctions.Strlen(duplicateValues) - 1, 2);
                                     // The error names SalesTableSymbol and the SalesTable key.
                                     Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFoundWithKey"), new object[] { entityRuntimeContext.name(), duplicateValues }));
-                                    throw XppExceptions.Throw(18);
+                                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                                 }
                             }
                         }
@@ -903,7 +903,7 @@ namespace Dynamics.AX.Application
                                     duplicateValues = PredefinedFunctions.delstr(duplicateValues, PredefinedFunctions.Strlen(duplicateValues) - 1, 2);
                                     // The keyed message names SalesPurchOperationType_BR.
                                     Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFoundWithKey"), new object[] { entityRuntimeContext.name(), duplicateValues }));
-                                    throw XppExceptions.Throw(18);
+                                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                                 }
                             }
                         }
@@ -987,7 +987,7 @@ namespace Dynamics.AX.Application
                                     // The error names FiscalDocumentType_BR with whichever key
                                     // fields were listed.
                                     Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFoundWithKey"), new object[] { entityRuntimeContext.name(), duplicateValues }));
-                                    throw XppExceptions.Throw(18);
+                                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                                 }
                             }
                         }
@@ -1074,7 +1074,7 @@ namespace Dynamics.AX.Application
                             // Any missing invoice address raises the unkeyed error once a field is
                             // set.
                             Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFound"), new object[] { entityRuntimeContext.name() }));
-                            throw XppExceptions.Throw(18);
+                            throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                         }
 
                         entityRuntimeContext.setDataSaved(true);
@@ -1145,7 +1145,7 @@ namespace Dynamics.AX.Application
                                     // The keyed message names SalesOrderTotals and the SalesId
                                     // entry.
                                     Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFoundWithKey"), new object[] { entityRuntimeContext.name(), duplicateValues }));
-                                    throw XppExceptions.Throw(18);
+                                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                                 }
                             }
                         }
@@ -1257,7 +1257,7 @@ namespace Dynamics.AX.Application
                                     // The keyed message names FulfillmentPolicy and the Name
                                     // entry.
                                     Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFoundWithKey"), new object[] { entityRuntimeContext.name(), duplicateValues }));
-                                    throw XppExceptions.Throw(18);
+                                    throw XppExceptions.Throw(XppErrorSigInfo.FrameworkInternalDataEntityError);
                                 }
                             }
                         }

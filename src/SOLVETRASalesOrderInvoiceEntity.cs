@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
 
                     if ( validateFieldFailed )
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                     }
                 }
                 finally

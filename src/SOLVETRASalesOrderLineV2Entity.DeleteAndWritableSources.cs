@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                     // Thrown at most once, after all mapping; the finally block still writes the
                     // exit event and leaves the scope when this throws.
                     if (this.validateFieldFailed == true)
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                 }
                 finally
                 {

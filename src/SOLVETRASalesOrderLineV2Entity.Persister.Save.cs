@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                                 Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"ApplicationPlatform", "DataEntityReadonlyDataSourceNotFoundWithKey"), ctx.name(), keyValue));
                                 // The throw ends saveDataSources; the finally block still writes
                                 // the exit trace and leaves the publisher scope.
-                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                             }
                         }
                         // Reached when the row was found or no key was filled: the source counts
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                                 // at least one key was appended.
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);
                                 Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"ApplicationPlatform", "DataEntityReadonlyDataSourceNotFoundWithKey"), ctx.name(), keyValue));
-                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                             }
                         }
                         ctx.setDataSaved(true);
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                                 // this source's name.
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);
                                 Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"ApplicationPlatform", "DataEntityReadonlyDataSourceNotFoundWithKey"), ctx.name(), keyValue));
-                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                             }
                         }
                         ctx.setDataSaved(true);
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
                                 // removed are always the comma and space.
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);
                                 Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"ApplicationPlatform", "DataEntityReadonlyDataSourceNotFoundWithKey"), ctx.name(), keyValue));
-                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                             }
                         }
                         ctx.setDataSaved(true);
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
                                 // value, " entry.
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);
                                 Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"ApplicationPlatform", "DataEntityReadonlyDataSourceNotFoundWithKey"), ctx.name(), keyValue));
-                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                             }
                         }
                         ctx.setDataSaved(true);
@@ -596,7 +596,7 @@ namespace Dynamics.AX.Application
                                 }
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);
                                 Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"ApplicationPlatform", "DataEntityReadonlyDataSourceNotFoundWithKey"), ctx.name(), keyValue));
-                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                             }
                         }
                         ctx.setDataSaved(true);
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
                                 }
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);
                                 Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"ApplicationPlatform", "DataEntityReadonlyDataSourceNotFoundWithKey"), ctx.name(), keyValue));
-                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                             }
                         }
                         ctx.setDataSaved(true);
@@ -711,7 +711,7 @@ namespace Dynamics.AX.Application
                                 }
                                 keyValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delstr(keyValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(keyValue) - 1, 2);
                                 Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"ApplicationPlatform", "DataEntityReadonlyDataSourceNotFoundWithKey"), ctx.name(), keyValue));
-                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                                throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppErrorSigInfo.FrameworkInternalDataEntityError);
                             }
                         }
                         ctx.setDataSaved(true);
