@@ -387,18 +387,18 @@ namespace Dynamics.AX.Application
                 {
                     // The raw display value is held as object first, so it can be tested for null
                     // before any unboxing.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"GiftCardType");
-                    System.Nullable<MCRGiftCardType> id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"GiftCardType");
+                    System.Nullable<MCRGiftCardType> result;
                     // The null check is required, because unboxing null with (int) throws
                     // NullReferenceException. Without it, an unset field would break the debugger
                     // view instead of showing no value.
-                    if (by != null)
-                        id = new System.Nullable<MCRGiftCardType>((MCRGiftCardType)(int)by);
-                    else id = default(System.Nullable<MCRGiftCardType>);
+                    if (displayed != null)
+                        result = new System.Nullable<MCRGiftCardType>((MCRGiftCardType)(int)displayed);
+                    else result = default(System.Nullable<MCRGiftCardType>);
                     // For example, a boxed 2 unboxes to int 2 and becomes (MCRGiftCardType)2,
                     // while null yields a result with HasValue false. The int-to-enum cast has no
                     // range check, so an int with no named member still produces a value.
-                    return id;
+                    return result;
                 }
                 set
                 {
@@ -415,12 +415,12 @@ namespace Dynamics.AX.Application
                     // For example, a boxed 0 gives NoYes value 0, a boxed 1 gives value 1, and
                     // null gives no value. A boxed long or bool would fail the (int) unbox with
                     // InvalidCastException.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"SkipCreateAutoCharges");
-                    System.Nullable<NoYes> id;
-                    if (by != null)
-                        id = new System.Nullable<NoYes>((NoYes)(int)by);
-                    else id = default(System.Nullable<NoYes>);
-                    return id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"SkipCreateAutoCharges");
+                    System.Nullable<NoYes> result;
+                    if (displayed != null)
+                        result = new System.Nullable<NoYes>((NoYes)(int)displayed);
+                    else result = default(System.Nullable<NoYes>);
+                    return result;
                 }
                 set
                 {
@@ -654,14 +654,14 @@ namespace Dynamics.AX.Application
                 {
                     // Same null-check-then-unbox conversion as GiftCardType, here yielding
                     // RetailFulfillmentLineStatus?.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"FulfillmentStatus");
-                    System.Nullable<RetailFulfillmentLineStatus> id;
-                    if (by != null)
-                        id = new System.Nullable<RetailFulfillmentLineStatus>((RetailFulfillmentLineStatus)(int)by);
-                    else id = default(System.Nullable<RetailFulfillmentLineStatus>);
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"FulfillmentStatus");
+                    System.Nullable<RetailFulfillmentLineStatus> result;
+                    if (displayed != null)
+                        result = new System.Nullable<RetailFulfillmentLineStatus>((RetailFulfillmentLineStatus)(int)displayed);
+                    else result = default(System.Nullable<RetailFulfillmentLineStatus>);
                     // An int with no matching RetailFulfillmentLineStatus member still comes back
                     // as a value, because the conversion does not check Enum.IsDefined.
-                    return id;
+                    return result;
                 }
                 set
                 {
@@ -700,12 +700,12 @@ namespace Dynamics.AX.Application
                 {
                     // A boxed 1 becomes NoYes 1 and null becomes no value. Setting this flag here
                     // changes only this field and does not itself hold or release any price value.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"IsPriceLocked");
-                    System.Nullable<NoYes> id;
-                    if (by != null)
-                        id = new System.Nullable<NoYes>((NoYes)(int)by);
-                    else id = default(System.Nullable<NoYes>);
-                    return id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"IsPriceLocked");
+                    System.Nullable<NoYes> result;
+                    if (displayed != null)
+                        result = new System.Nullable<NoYes>((NoYes)(int)displayed);
+                    else result = default(System.Nullable<NoYes>);
+                    return result;
                 }
                 set
                 {
@@ -719,12 +719,12 @@ namespace Dynamics.AX.Application
                 {
                     // Like the other NoYes flags, the getter converts through int while the setter
                     // sends NoYes? directly.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"OverrideSalesTax");
-                    System.Nullable<NoYes> id;
-                    if (by != null)
-                        id = new System.Nullable<NoYes>((NoYes)(int)by);
-                    else id = default(System.Nullable<NoYes>);
-                    return id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"OverrideSalesTax");
+                    System.Nullable<NoYes> result;
+                    if (displayed != null)
+                        result = new System.Nullable<NoYes>((NoYes)(int)displayed);
+                    else result = default(System.Nullable<NoYes>);
+                    return result;
                 }
                 set
                 {
@@ -738,12 +738,12 @@ namespace Dynamics.AX.Application
                 {
                     // Toggling this flag in the debugger does not run any line amount calculation.
                     // It only writes the flag value.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"CalculateLineAmount");
-                    System.Nullable<NoYes> id;
-                    if (by != null)
-                        id = new System.Nullable<NoYes>((NoYes)(int)by);
-                    else id = default(System.Nullable<NoYes>);
-                    return id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"CalculateLineAmount");
+                    System.Nullable<NoYes> result;
+                    if (displayed != null)
+                        result = new System.Nullable<NoYes>((NoYes)(int)displayed);
+                    else result = default(System.Nullable<NoYes>);
+                    return result;
                 }
                 set
                 {
@@ -757,12 +757,12 @@ namespace Dynamics.AX.Application
                 {
                     // Converts through int into SalesSalesOrderCreationMethod?, so a value with no
                     // named member is shown as its number rather than rejected.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"SalesOrderLineCreationMethod");
-                    System.Nullable<SalesSalesOrderCreationMethod> id;
-                    if (by != null)
-                        id = new System.Nullable<SalesSalesOrderCreationMethod>((SalesSalesOrderCreationMethod)(int)by);
-                    else id = default(System.Nullable<SalesSalesOrderCreationMethod>);
-                    return id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"SalesOrderLineCreationMethod");
+                    System.Nullable<SalesSalesOrderCreationMethod> result;
+                    if (displayed != null)
+                        result = new System.Nullable<SalesSalesOrderCreationMethod>((SalesSalesOrderCreationMethod)(int)displayed);
+                    else result = default(System.Nullable<SalesSalesOrderCreationMethod>);
+                    return result;
                 }
                 set
                 {
@@ -790,12 +790,12 @@ namespace Dynamics.AX.Application
                 {
                     // Same int-based conversion into MPSFullRunCTPStatus?. A null display value
                     // gives a result with no value.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"FullRunCTPStatus");
-                    System.Nullable<MPSFullRunCTPStatus> id;
-                    if (by != null)
-                        id = new System.Nullable<MPSFullRunCTPStatus>((MPSFullRunCTPStatus)(int)by);
-                    else id = default(System.Nullable<MPSFullRunCTPStatus>);
-                    return id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"FullRunCTPStatus");
+                    System.Nullable<MPSFullRunCTPStatus> result;
+                    if (displayed != null)
+                        result = new System.Nullable<MPSFullRunCTPStatus>((MPSFullRunCTPStatus)(int)displayed);
+                    else result = default(System.Nullable<MPSFullRunCTPStatus>);
+                    return result;
                 }
                 set
                 {
@@ -822,12 +822,12 @@ namespace Dynamics.AX.Application
                 {
                     // Null-checked before the int unbox, like every enum property here, so an
                     // unset flag reads as no value instead of throwing.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"IsSoftReservedExternally");
-                    System.Nullable<NoYes> id;
-                    if (by != null)
-                        id = new System.Nullable<NoYes>((NoYes)(int)by);
-                    else id = default(System.Nullable<NoYes>);
-                    return id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"IsSoftReservedExternally");
+                    System.Nullable<NoYes> result;
+                    if (displayed != null)
+                        result = new System.Nullable<NoYes>((NoYes)(int)displayed);
+                    else result = default(System.Nullable<NoYes>);
+                    return result;
                 }
                 set
                 {
@@ -841,12 +841,12 @@ namespace Dynamics.AX.Application
                 {
                     // For example, a boxed 1 gives NoYes 1. Writing the flag sends NoYes?
                     // unchanged to SetNullableFieldValue.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"IsCDSIntegration");
-                    System.Nullable<NoYes> id;
-                    if (by != null)
-                        id = new System.Nullable<NoYes>((NoYes)(int)by);
-                    else id = default(System.Nullable<NoYes>);
-                    return id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"IsCDSIntegration");
+                    System.Nullable<NoYes> result;
+                    if (displayed != null)
+                        result = new System.Nullable<NoYes>((NoYes)(int)displayed);
+                    else result = default(System.Nullable<NoYes>);
+                    return result;
                 }
                 set
                 {
@@ -860,12 +860,12 @@ namespace Dynamics.AX.Application
                 {
                     // Reading and writing this flag affects only this field. Nothing in the proxy
                     // runs or skips planning.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"ExcludeFromMasterPlanning");
-                    System.Nullable<NoYes> id;
-                    if (by != null)
-                        id = new System.Nullable<NoYes>((NoYes)(int)by);
-                    else id = default(System.Nullable<NoYes>);
-                    return id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"ExcludeFromMasterPlanning");
+                    System.Nullable<NoYes> result;
+                    if (displayed != null)
+                        result = new System.Nullable<NoYes>((NoYes)(int)displayed);
+                    else result = default(System.Nullable<NoYes>);
+                    return result;
                 }
                 set
                 {
@@ -918,12 +918,12 @@ namespace Dynamics.AX.Application
                 {
                     // The flag is only read and written here. Setting it does not copy
                     // LineCreationSequenceNumber into LineNumber.
-                    var by = this.debuggedObject.GetDebuggerDisplay(@"DefaultLineNumberFromLineCreationSequenceNumber");
-                    System.Nullable<NoYes> id;
-                    if (by != null)
-                        id = new System.Nullable<NoYes>((NoYes)(int)by);
-                    else id = default(System.Nullable<NoYes>);
-                    return id;
+                    var displayed = this.debuggedObject.GetDebuggerDisplay(@"DefaultLineNumberFromLineCreationSequenceNumber");
+                    System.Nullable<NoYes> result;
+                    if (displayed != null)
+                        result = new System.Nullable<NoYes>((NoYes)(int)displayed);
+                    else result = default(System.Nullable<NoYes>);
+                    return result;
                 }
                 set
                 {
@@ -983,8 +983,7 @@ namespace Dynamics.AX.Application
                 {
                     // The wrapper receives debuggedObject itself, not a copy of its values. What
                     // it shows is taken from that object.
-                    var by = new TableSystemFields(debuggedObject);
-                    return by;
+                    return new TableSystemFields(debuggedObject);
                 }
             }
             
@@ -996,8 +995,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    var by = new TableExtensionFields(debuggedObject);
-                    return by;
+                    return new TableExtensionFields(debuggedObject);
                 }
             }
         }
