@@ -430,21 +430,21 @@ namespace Dynamics.AX.Application
             {
                 return this.findEntityDataSourceImpl(_entityCtx, _dataSourceCtx);
             }
-            System.Collections.Generic.Stack<int> cx = default(System.Collections.Generic.Stack<int>);
+            System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
                 // The per-method call stack tracks nesting depth. Each entry pushes one item, and
                 // the finally block pops it. Only the outermost call, the one that empties the
                 // stack, clears it, so nested or re-entrant calls through the wrapper share one
                 // stack.
-                cx = this.getCallStack("findEntityDataSource");
-                cx.Push(0);
+                callStack = this.getCallStack("findEntityDataSource");
+                callStack.Push(0);
                 return SOLVETRASalesOrderLineV2EntityCoCHelper.findEntityDataSource_Wrapper(this, _entityCtx, _dataSourceCtx);
             }
             finally
             {
-                cx.Pop();
-                if (cx.Count <= 0)
+                callStack.Pop();
+                if (callStack.Count <= 0)
                 {
                     this.clearCallStack("findEntityDataSource");
                 }
@@ -599,17 +599,17 @@ namespace Dynamics.AX.Application
             {
                 return this.insertEntityDataSourceImpl(_entityCtx, _dataSourceCtx);
             }
-            System.Collections.Generic.Stack<int> cx = default(System.Collections.Generic.Stack<int>);
+            System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                cx = this.getCallStack("insertEntityDataSource");
-                cx.Push(0);
+                callStack = this.getCallStack("insertEntityDataSource");
+                callStack.Push(0);
                 return SOLVETRASalesOrderLineV2EntityCoCHelper.insertEntityDataSource_Wrapper(this, _entityCtx, _dataSourceCtx);
             }
             finally
             {
-                cx.Pop();
-                if (cx.Count <= 0)
+                callStack.Pop();
+                if (callStack.Count <= 0)
                 {
                     this.clearCallStack("insertEntityDataSource");
                 }
@@ -628,17 +628,17 @@ namespace Dynamics.AX.Application
             {
                 return this.updateEntityDataSourceImpl(_entityCtx, _dataSourceCtx);
             }
-            System.Collections.Generic.Stack<int> cx = default(System.Collections.Generic.Stack<int>);
+            System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                cx = this.getCallStack("updateEntityDataSource");
-                cx.Push(0);
+                callStack = this.getCallStack("updateEntityDataSource");
+                callStack.Push(0);
                 return SOLVETRASalesOrderLineV2EntityCoCHelper.updateEntityDataSource_Wrapper(this, _entityCtx, _dataSourceCtx);
             }
             finally
             {
-                cx.Pop();
-                if (cx.Count <= 0)
+                callStack.Pop();
+                if (callStack.Count <= 0)
                 {
                     this.clearCallStack("updateEntityDataSource");
                 }
